@@ -1,0 +1,12 @@
+using SolmeTor.Core.Foundation.Models;
+
+namespace SolmeTor.RMS.Models.MasterIndexes.Protocols
+{
+    /// <summary>
+    /// The request is itself the vehicle query parameters, so it adds no members of its own.
+    /// </summary>
+    public class GetMVIRecordsRequest : MVIQueryParams, IRequest
+    {
+
+    }
+}

@@ -1,0 +1,14 @@
+using SolmeTor.Core.Foundation.Models;
+using SolmeTor.Core.Models;
+
+
+namespace SolmeTor.RMS.Models.MasterIndexes.Protocols
+{
+    /// <summary>
+    /// Carries only the base result fields.
+    /// </summary>
+    public class PostMHIRecordResult : AbstractResult
+    {
+        
+    }
+}

@@ -1,0 +1,15 @@
+namespace SolmeTor.RMS.Models.Protocols
+{
+    using SolmeTor.Core.Foundation.Models;
+	using ServiceStack.Logging;
+	
+	public partial class CreateCfgOfficerProfileResult
+		: AbstractResult
+		, IResult
+	{
+		/// <summary>
+		/// The key is returned as a string, not the full profile object.
+		/// </summary>
+		public string CreatedOfficerUniqueKey { get; set; }
+	}
+}

@@ -1,0 +1,11 @@
+namespace SolmeTor.RMS.Models.Protocols
+{
+    using SolmeTor.Core.Foundation.Models;
+	using ServiceStack.Logging;
+	
+	public partial class DeleteCfgAgencyGroupResult
+		: AbstractResult
+		, IResult
+	{
+	}
+}

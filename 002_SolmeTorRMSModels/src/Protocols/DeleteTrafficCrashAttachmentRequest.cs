@@ -1,0 +1,14 @@
+namespace SolmeTor.RMS.Models.Protocols
+{
+    using SolmeTor.Core.Foundation.Models;
+	using ServiceStack.Logging;
+	
+	public partial class DeleteTrafficCrashAttachmentRequest
+		: IRequest
+	{
+		/// <summary>
+		/// Id of the attachment to delete.
+		/// </summary>
+		public string Id { get; set; }
+	}
+}

@@ -1,0 +1,14 @@
+namespace SolmeTor.RMS.Models.Protocols
+{
+    using SolmeTor.Core.Foundation.Models;
+	using ServiceStack.Logging;
+	
+	public partial class GetCfgAgencyGroupsConfigRequest
+		: IRequest
+	{
+		/// <summary>
+		/// This request names its version field VersionNumber rather than Version.
+		/// </summary>
+		public string VersionNumber { get; set; }
+	}
+}

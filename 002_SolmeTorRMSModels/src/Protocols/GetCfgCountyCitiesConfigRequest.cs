@@ -1,0 +1,12 @@
+namespace SolmeTor.RMS.Models.Protocols
+{
+    using SolmeTor.Core.Foundation.Models;
+	using ServiceStack.Logging;
+	using System;
+	
+	public partial class GetCfgCountyCitiesConfigRequest
+		: IRequest
+	{
+		public string Version { get; set; }
+	}
+}

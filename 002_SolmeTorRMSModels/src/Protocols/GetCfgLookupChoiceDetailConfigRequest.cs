@@ -1,0 +1,14 @@
+namespace SolmeTor.RMS.Models.Protocols
+{
+    using SolmeTor.Core.Foundation.Models;
+	using ServiceStack.Logging;
+	
+	public partial class GetCfgLookupChoiceDetailConfigRequest
+		: IRequest
+	{
+		/// <summary>
+		/// The version the caller holds; the result answers with UpToDate.
+		/// </summary>
+		public string CurrentVersion { get; set; }
+	}
+}

@@ -1,0 +1,27 @@
+using SolmeTor.Core.Models;
+using SolmeTor.RMS.Models;
+
+namespace RMS.Core.Converters
+{
+    /// <summary>
+    /// Maps a probable-cause record onto the common Narrative model.
+    /// </summary>
+    public class ArrestNarrative_Narrative
+    {
+        /// <summary>
+        /// The probable-cause text and its timestamp are passed through unchanged; narrative must
+        /// not be null.
+        /// </summary>
+        public static Narrative ConvertToNarrative(ARRPC narrative)
+        {
+            Narrative returnNarrative = new Narrative()
+            {
+                Id = narrative.Id,
+                NarrativeString = narrative.PROBCAUSE,
+                NarrativeDateTime = narrative.PCDateTime
+            };
+
+            return returnNarrative;
+        }
+    }
+}
