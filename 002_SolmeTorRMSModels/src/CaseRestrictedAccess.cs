@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using SolmeTor.Core.Models;
-using SolmeTor.RMS.Constants;
 using ServiceStack.DataAnnotations;
 using System.ComponentModel.DataAnnotations;
 

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using ServiceStack;
 using ServiceStack.DataAnnotations;
-using ServiceStack.Web;
 using SolmeTor.RMS.Models;
 using SolmeTor.Core.Models;
 using RequiredAttribute = System.ComponentModel.DataAnnotations.RequiredAttribute;

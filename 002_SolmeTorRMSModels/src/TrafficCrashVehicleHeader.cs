@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using ServiceStack.DataAnnotations;
 using SolmeTor.Core.Models;
-using SolmeTor.Core.WCF;
 using System.Runtime.Serialization;
 
 namespace SolmeTor.RMS.Models

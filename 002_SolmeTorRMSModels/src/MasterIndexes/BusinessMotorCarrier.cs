@@ -4,8 +4,6 @@ namespace SolmeTor.RMS.Models.MasterIndexes
 	using System.Runtime.Serialization;
 	using ServiceStack.DataAnnotations;
 	using SolmeTor.Core.Models;
-	using SolmeTor.Core.Foundation.Extensions;
-	using SolmeTor.Core.Utility;
 
 	[DataContract]
 	public partial class BusinessMotorCarrier : IThingModel<Thing>

@@ -6,8 +6,6 @@ namespace SolmeTor.RMS.Models.MasterIndexes
 	using ServiceStack.DataAnnotations;
 	using SolmeTor.Core.Models;
 	using System.ComponentModel.DataAnnotations;
-	using SolmeTor.Core.Foundation.Extensions;
-	using SolmeTor.Core.Utility;
 
 	[DataContract]
 	public class MBI : MBIHeader

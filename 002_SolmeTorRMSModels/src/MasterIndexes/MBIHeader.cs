@@ -4,8 +4,6 @@ namespace SolmeTor.RMS.Models.MasterIndexes
 	using SolmeTor.Core.Models;
 	using System.ComponentModel.DataAnnotations;
 	using System.Runtime.Serialization;
-	using SolmeTor.Core.Foundation.Extensions;
-	using SolmeTor.Core.Utility;
 
 
 	[Alias("MBI"), DataContract]

@@ -5,7 +5,6 @@ using ServiceStack.DataAnnotations;
 using SolmeTor.Core;
 using SolmeTor.Core.Models;
 using SolmeTor.RMS.Enums;
-using SolmeTor.RMS.Models.Names;
 using RequiredAttribute = System.ComponentModel.DataAnnotations.RequiredAttribute;
 using StringLengthAttribute = System.ComponentModel.DataAnnotations.StringLengthAttribute;
 

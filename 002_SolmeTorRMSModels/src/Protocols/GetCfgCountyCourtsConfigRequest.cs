@@ -1,7 +1,6 @@
 namespace SolmeTor.RMS.Models.Protocols
 {
     using SolmeTor.Core.Foundation.Models;
-	using ServiceStack.Logging;
 	using System;
 	
 	public partial class GetCfgCountyCourtsConfigRequest

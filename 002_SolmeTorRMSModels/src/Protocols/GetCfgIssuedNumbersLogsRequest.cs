@@ -1,7 +1,6 @@
 namespace SolmeTor.RMS.Models.Protocols
 {
     using SolmeTor.Core.Foundation.Models;
-	using ServiceStack.Logging;
 	
 	public partial class GetCfgIssuedNumbersLogsRequest
 		: IRequest

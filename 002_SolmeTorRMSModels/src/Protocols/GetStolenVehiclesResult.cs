@@ -1,6 +1,5 @@
 using SolmeTor.Core;
 using SolmeTor.Core.Foundation.Models;
-using SolmeTor.Core.Models.Protocols;
 using SolmeTor.RMS.Models;
 using System.Collections.Generic;
 using SolmeTor.RMS.Models.Protocols;

@@ -9,12 +9,12 @@ namespace RMS.Core.Converters
     /// Maps a seized property row onto the common Article model, with "Unknown" standing in for
     /// make and model.
     /// </summary>
-    public class ArrProp_Article
+    public static class ArrProp_Article
     {
         /// <summary>
         /// propertyType is dereferenced without a check. A missing quantity becomes 0.
         /// </summary>
-        public static Article ConvertToArticle(ArrProp property, CfgChoice propertyType)
+        public static Article ConvertToArticle(this ArrProp property, CfgChoice propertyType)
         {
             return new Article()
             {

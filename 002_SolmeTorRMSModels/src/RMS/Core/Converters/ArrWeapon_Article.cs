@@ -8,9 +8,9 @@ namespace RMS.Core.Converters
     /// Maps a weapon row onto the common Article model, with "Unknown" standing in for make and
     /// model.
     /// </summary>
-    public class ArrWeapon_Article
+    public static class ArrWeapon_Article
     {
-        public static Article ConvertToArticle(ArrWeapon weapon, CfgChoice weaponType, CfgChoice weaponFeature)
+        public static Article ConvertToArticle(this ArrWeapon weapon, CfgChoice weaponType, CfgChoice weaponFeature)
         {
             // The stored description wins, and the type and feature text is built only when it is
             // null.

@@ -6,13 +6,13 @@ namespace RMS.Core.Converters
     /// <summary>
     /// Maps a probable-cause record onto the common Narrative model.
     /// </summary>
-    public class ArrestNarrative_Narrative
+    public static class ArrestNarrative_Narrative
     {
         /// <summary>
         /// The probable-cause text and its timestamp are passed through unchanged; narrative must
         /// not be null.
         /// </summary>
-        public static Narrative ConvertToNarrative(ARRPC narrative)
+        public static Narrative ConvertToNarrative(this ARRPC narrative)
         {
             Narrative returnNarrative = new Narrative()
             {

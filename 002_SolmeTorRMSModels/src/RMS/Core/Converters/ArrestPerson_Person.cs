@@ -8,13 +8,13 @@ namespace RMS.Core.Converters
     /// <summary>
     /// Maps an arrested person onto the common Person model, using the arrest date to work out age.
     /// </summary>
-    public class ArrestPerson_Person
+    public static class ArrestPerson_Person
     {
         /// <summary>
         /// A null ethnicity or arrestType falls back to "Unknown" or "Arrested"; person and arrest
         /// must not be null.
         /// </summary>
-        public static Person ConvertToPerson(ARRPER person, Arrest arrest, CfgChoice ethnicity, CfgArrType arrestType)
+        public static Person ConvertToPerson(this ARRPER person, Arrest arrest, CfgChoice ethnicity, CfgArrType arrestType)
         {
             Person p = new Person()
             {

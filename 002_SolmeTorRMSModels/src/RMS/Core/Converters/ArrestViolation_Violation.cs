@@ -7,9 +7,9 @@ namespace RMS.Core.Converters
     /// <summary>
     /// Maps an arrest charge row onto the common Violation model.
     /// </summary>
-    public class ArrestViolation_Violation
+    public static class ArrestViolation_Violation
     {
-        public static Violation ConvertToViolation(ARRAFSS violation, CfgViolationType violationType)
+        public static Violation ConvertToViolation(this ARRAFSS violation, CfgViolationType violationType)
         {
             // Level is "M: Misdemeanor" or "F: Felony", any other code gives "X: Unknown", and a
             // null code gives plain "Unknown".

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
-using SolmeTor.Core.Mapping;
 using SolmeTor.Core.Models;
-using RMS.Core.Interfaces.Entities;
 using SolmeTor.RMS.Models;
-using SolmeTor.Core.Services;
 using ServiceStack.OrmLite;
 using SolmeTor.Core.Enums;
 using SolmeTor.Core;
@@ -14,13 +11,13 @@ namespace RMS.Core.Converters
     /// Maps a stored arrest record onto the common Report model, with the arrest type supplying the
     /// description.
     /// </summary>
-    public class Arrest_Report
+    public static class Arrest_Report
     {
         /// <summary>
         /// A null arrestType falls back to the fixed text "Arrest Report"; arrest itself must not
         /// be null.
         /// </summary>
-        public static Report ConvertToReport(Arrest arrest, CfgArrType arrestType)
+        public static Report ConvertToReport(this Arrest arrest, CfgArrType arrestType)
         {
 
             // A missing ReportDateTime becomes DateTime.MinValue through GetValueOrDefault rather

@@ -10,13 +10,13 @@ namespace RMS.Core.Converters
     /// Builds a Report from a crash record. Only the header, location and officer are filled, so
     /// People, Vehicles, Violations and Narratives stay at the Report's own defaults.
     /// </summary>
-    public class TrafficCrash_Report
+    public static class TrafficCrash_Report
     {
         /// <summary>
         /// The crash carries no cited person or vehicle data here, so the description is the only
         /// summary of the scene.
         /// </summary>
-        public static Report ConvertToReport(TrafficCrash crash)
+        public static Report ConvertToReport(this TrafficCrash crash)
         {
             // A missing ReportDateTime becomes DateTime.MinValue through GetValueOrDefault, not
             // null.
@@ -50,9 +50,9 @@ namespace RMS.Core.Converters
     /// Builds a Report from an impaired-driving citation: one cited person, the vehicle and up to
     /// three trailers, one violation, one narrative and an optional companion report.
     /// </summary>
-    public class TrafficDUI_Report
+    public static class TrafficDUI_Report
     {
-        public static Report ConvertToReport(TrafficDUI citation)
+        public static Report ConvertToReport(this TrafficDUI citation)
         {
             // Convert.ToDateTime turns a null citation time into DateTime.MinValue, so a missing
             // time does not throw.
@@ -205,9 +205,9 @@ namespace RMS.Core.Converters
     /// Builds a Report from a traffic warning. The mapping matches the impaired-driving citation
     /// except for the violations and narratives.
     /// </summary>
-    public class TrafficWarning_Report
+    public static class TrafficWarning_Report
     {
-        public static Report ConvertToReport(TrafficWarning citation)
+        public static Report ConvertToReport(this TrafficWarning citation)
         {
             Report _Report = new Report
             {

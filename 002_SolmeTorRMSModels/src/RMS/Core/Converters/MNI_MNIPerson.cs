@@ -1,17 +1,18 @@
 using System.Collections.Generic;
 using ServiceStack.Text;
+using ServiceStack;
 using Core = SolmeTor.Core;
 using Models = SolmeTor.RMS.Models;
 
 namespace RMS.Core.Converters
 {
-    public class MNI_MNIPerson
+    public static class MNI_MNIPerson
     {
         /// <summary>
         /// Copies only the person's own fields; list data such as aliases and addresses is added by
         /// ConvertToMNIPersonFullInfo.
         /// </summary>
-        public static Models.MNIPerson ConvertToMNIPerson(Models.MasterIndexes.MNI mni)
+        public static Models.MNIPerson ConvertToMNIPerson(this Models.MasterIndexes.MNI mni)
         {
             Models.MNIPerson person = new Models.MNIPerson()
             {
@@ -52,7 +53,7 @@ namespace RMS.Core.Converters
         /// Each collection is converted only when non-empty; an empty or null source leaves the
         /// target list at whatever ConvertToMNIPerson set, so callers must expect null lists.
         /// </summary>
-        public static Models.MNIPerson ConvertToMNIPersonFullInfo(Models.MasterIndexes.MNI mni)
+        public static Models.MNIPerson ConvertToMNIPersonFullInfo(this Models.MasterIndexes.MNI mni)
         {
 
             Models.MNIPerson person = ConvertToMNIPerson(mni);

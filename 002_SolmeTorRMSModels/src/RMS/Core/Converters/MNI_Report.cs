@@ -7,12 +7,12 @@ using SolmeTor.Core.Enums;
 
 namespace RMS.Core.Converters
 {
-    public class MNI_Report
+    public static class MNI_Report
     {
         /// <summary>
         /// Builds only the report header for an index record; no people or vehicles are attached.
         /// </summary>
-        public static SolmeTor.Core.Models.Report ConvertToReport(Models.MasterIndexes.MNI mni)
+        public static SolmeTor.Core.Models.Report ConvertToReport(this Models.MasterIndexes.MNI mni)
         {
             SolmeTor.Core.Models.Report report = new SolmeTor.Core.Models.Report()
             {

@@ -5,14 +5,14 @@ using SolmeTor.RMS.Models;
 
 namespace RMS.Core.Converters
 {
-    public class TrafficCitation_Report
+    public static class TrafficCitation_Report
     {
         /// <summary>
         /// Flattens one citation row into a Report of type CITATION_TICKET. It holds one cited
         /// person, four vehicle slots, one violation and one narrative. Convert.ToDateTime turns a
         /// null citation time into DateTime.MinValue.
         /// </summary>
-        public static Report ConvertToReport(TrafficCitation citation)
+        public static Report ConvertToReport(this TrafficCitation citation)
         {
             return new Report
             {

@@ -3,13 +3,13 @@ using SolmeTor.RMS.Models;
 
 namespace RMS.Core.Converters
 {
-    public class TrafficCrashBusinesses_Business
+    public static class TrafficCrashBusinesses_Business
     {
         /// <summary>
         /// Maps a crash business row to a Business with a two-line address. No null defaults are
         /// applied.
         /// </summary>
-        public static Business ConvertToBusiness(TrafficCrashBusiness business)
+        public static Business ConvertToBusiness(this TrafficCrashBusiness business)
         {
             return new Business()
             {

@@ -3,12 +3,12 @@ using SolmeTor.RMS.Models;
 
 namespace RMS.Core.Converters
 {
-    public class TrafficCrashNarrative_Narrative
+    public static class TrafficCrashNarrative_Narrative
     {
         /// <summary>
         /// Copies the narrative text and its creation time, keeping the header Id.
         /// </summary>
-        public static Narrative ConvertToNarrative(TrafficCrashNarrativeHeader narrative)
+        public static Narrative ConvertToNarrative(this TrafficCrashNarrativeHeader narrative)
         {
             return new Narrative
             {

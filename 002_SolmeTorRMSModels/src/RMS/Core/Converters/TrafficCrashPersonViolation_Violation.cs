@@ -3,12 +3,12 @@ using SolmeTor.RMS.Models;
 
 namespace RMS.Core.Converters
 {
-    public class TrafficCrashPersonViolation_Violation
+    public static class TrafficCrashPersonViolation_Violation
     {
         /// <summary>
         /// A null Level or Type gives "Unknown". Otherwise each is shown as "code: text".
         /// </summary>
-        public static Violation ConvertToViolation(CfgTrafficViolation cfgViolation, CfgTrafficViolationType Type, CfgTrafficViolationLevel Level)
+        public static Violation ConvertToViolation(this TrafficCrashPersonViolation personViolation, CfgTrafficViolation cfgViolation, CfgTrafficViolationType Type, CfgTrafficViolationLevel Level)
         {
             return new Violation
             {

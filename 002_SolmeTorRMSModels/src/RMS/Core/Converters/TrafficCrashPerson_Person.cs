@@ -4,13 +4,13 @@ using SolmeTor.RMS.Models;
 
 namespace RMS.Core.Converters
 {
-    public class TrafficCrashPerson_Person
+    public static class TrafficCrashPerson_Person
     {
         /// <summary>
         /// The description joins the person type and its detail with a space. If both are null, it
         /// is a single space.
         /// </summary>
-        public static Person ConvertToPerson(TrafficCrashPerson person)
+        public static Person ConvertToPerson(this TrafficCrashPerson person)
         {
             return new Person
             {

@@ -5,13 +5,13 @@ using SolmeTor.RMS.Models;
 
 namespace RMS.Core.Converters
 {
-    public class TrafficCrashVehicles_Vehicle
+    public static class TrafficCrashVehicles_Vehicle
     {
         /// <summary>
         /// Always returns four entries: the motor vehicle, then trailers 1 to 3, even when a
         /// trailer is empty.
         /// </summary>
-        public static List<Vehicle> ConvertToVehicle(TrafficCrashVehicle vehicle)
+        public static List<Vehicle> ConvertToVehicle(this TrafficCrashVehicle vehicle)
         {
             return new List<Vehicle>()
             {

@@ -3,16 +3,17 @@ using SolmeTor.Core.Models;
 using SolmeTor.RMS.Models;
 using SolmeTor.RMS.Models.MasterIndexes;
 using ServiceStack.Text;
+using ServiceStack;
 using ServiceStack.OrmLite;
 
 namespace RMS.Core.Converters
 {
-    public class Vehicle_MVIVehicle
+    public static class Vehicle_MVIVehicle
     {        
         /// <summary>
         /// The master vehicle index number becomes ReadableId.
         /// </summary>
-        public static MVIVehicle ConvertToVehicle(SolmeTor.RMS.Models.MasterIndexes.Vehicle mvi)
+        public static MVIVehicle ConvertToVehicle(this SolmeTor.RMS.Models.MasterIndexes.Vehicle mvi)
         {
             MVIVehicle vehicle = new MVIVehicle()
             {
