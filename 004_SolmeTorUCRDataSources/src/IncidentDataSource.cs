@@ -107,6 +107,38 @@ namespace SolmeTor.UCR.DataSources
 			return incidentRuleFailures;
 		}
 
+		/// <summary>
+		/// Fills each incident's charges, each with its crime code (whose tag list stays empty, as for
+		/// charge reports) and the incident's victims, and returns all of them.
+		/// </summary>
+		public IEnumerable<IncidentReportCharge> GetCharges(IEnumerable<IncidentReport> incidents)
+		{
+			try
+			{
+				var charges = new List<IncidentReportCharge>();
+				foreach (var incident in incidents)
+				{
+					var victims = MobileFormsServerLocation.Select<IncidentReportPerson>(p => p.IncidentReportUniqueFKey == incident.Id && p.CrimeCodeRecordClassCode == "VICTIM");
+					incident.Charges = MobileFormsServerLocation.Select<IncidentReportCharge>(c => c.IncidentReportUniqueFKey == incident.Id);
+					foreach (var charge in incident.Charges)
+					{
+						charge.CrimeCode = MobileFormsServerLocation.FirstOrDefault<IncidentReportChargeCrimeCode>(c => c.ChargePermanentFKey == charge.PermanentKey);
+						if (charge.CrimeCode != null)
+						{
+							charge.CrimeCode.Tags = new List<CrimeCodeTag>();
+						}
+						charge.Victims = victims;
+					}
+					charges.AddRange(incident.Charges);
+				}
+				return charges;
+			}
+			catch (Exception ex)
+			{
+				throw BuildDataSourceException(ex);
+			}
+		}
+
 		public bool VerifyCrimeDataGroup(string permanentKey, string dataGroup)
 		{
 			return MobileFormsServerLocation.Scalar<bool>("EXEC fnsc_VerifyCrimeDataGroup @PermanentKey @DataGroup", permanentKey, dataGroup);

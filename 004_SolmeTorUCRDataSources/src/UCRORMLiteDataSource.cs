@@ -7,11 +7,7 @@ using System.Data;
 using ServiceStack.OrmLite;
 
 using SolmeTor.Core.DataSources;
-using SolmeTor.Core.DataSources.Events;
 using SolmeTor.Core.Foundation.DataSources;
-using SolmeTor.Core.Foundation.DataSources.Events;
-using SolmeTor.Core.Foundation.DataSources.Exceptions;
-using SolmeTor.Core.Foundation.Diagnostics;
 using SolmeTor.Core.Helpers;
 
 using SolmeTor.UCR.Models;

@@ -13,7 +13,6 @@ using SolmeTor.Report.Protocols;
 using System.Threading.Tasks;
 using ExportFormatType = CrystalDecisions.Shared.ExportFormatType;
 using ParameterField = CrystalDecisions.Shared.ParameterField;
-using Microsoft.Runtime.CompilerServices;
 
 
 namespace SolmeTor.Report.Drivers
@@ -222,10 +221,9 @@ namespace SolmeTor.Report.Drivers
 
         private Task<ReportDocument> BuildReportDocument(string reportId)
         {
-            // TaskEx comes from Microsoft.Bcl.Async and stands in for Task.Run on .NET 4.0.
             // Loading happens on a pool thread, and any exception surfaces when the task is
             // awaited.
-            var returnTask = TaskEx.Run(() =>
+            var returnTask = Task.Run(() =>
                                             {
                                                 var report = new ReportDocument();
                                                 var reportPath = GetReportPath(reportId);
@@ -344,10 +342,10 @@ namespace SolmeTor.Report.Drivers
         {
             switch (resultType)
             {
-                case ReportResultType.PdfStream:
+                case ReportResultType.PDF:
                     return ExportFormatType.PortableDocFormat;
-                // The Frx6Stream type is served as editable rich text.
-                case ReportResultType.Frx6Stream:
+                // The Text type is served as editable rich text.
+                case ReportResultType.Text:
                     return ExportFormatType.EditableRTF;
                 default:
                     return ExportFormatType.NoFormat;

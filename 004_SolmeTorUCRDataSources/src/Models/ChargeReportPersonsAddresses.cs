@@ -2,8 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 
-using SolmeTor.RMS.Core;
-using SolmeTor.UCR.Core;
 
 namespace SolmeTor.UCR.DataSources.Models
 {
