@@ -115,12 +115,12 @@ namespace SolmeTor.RMS.DataSources
         /// Loads one vessel; perNo identifies the requesting person and returnReports decides
         /// whether linked reports are loaded.
         /// </summary>
-        Vessel GetMHIRecord(string id, string perNo, bool returnReports);
+        SolmeTor.RMS.Models.MasterIndexes.Vessel GetMHIRecord(string id, string perNo, bool returnReports);
 
         /// <summary>
         /// Loads one vessel by id only.
         /// </summary>
-        Vessel GetMHIRecord(string id);
+        SolmeTor.RMS.Models.MasterIndexes.Vessel GetMHIRecord(string id);
 
         #endregion MHI
 
@@ -180,12 +180,12 @@ namespace SolmeTor.RMS.DataSources
         /// perNo identifies the requesting person; returnReports decides whether linked reports are
         /// loaded.
         /// </summary>
-        Vehicle GetMVIRecord(string id, string perNo, bool returnReports);
+        SolmeTor.RMS.Models.MasterIndexes.Vehicle GetMVIRecord(string id, string perNo, bool returnReports);
 
         /// <summary>
         /// Loads one vehicle by id only.
         /// </summary>
-        Vehicle GetMVIRecord(string id);
+        SolmeTor.RMS.Models.MasterIndexes.Vehicle GetMVIRecord(string id);
 
         /// <summary>
         /// All search fields are strings, including vehicleYear.

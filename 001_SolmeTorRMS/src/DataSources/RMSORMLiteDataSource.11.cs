@@ -8,7 +8,6 @@ using SolmeTor.Core.Foundation.DataSources;
 using SolmeTor.RMS.Models;
 using SolmeTor.RMS.Models.MasterIndexes;
 using System.Linq;
-using SolmeTor.RMS.Models.DEN;
 
 namespace SolmeTor.RMS.DataSources
 {

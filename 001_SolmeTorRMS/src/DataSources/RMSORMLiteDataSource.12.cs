@@ -5,12 +5,9 @@ using System.Linq;
 using ServiceStack.OrmLite;
 using SolmeTor.Core.DataSources;
 using SolmeTor.Core.Foundation.DataSources;
-using SolmeTor.RMS.DataSources.MNILoader;
 using SolmeTor.RMS.Enums;
 using SolmeTor.RMS.Models;
-using SolmeTor.RMS.Models.Field_Interrogation;
 using SolmeTor.RMS.Models.MasterIndexes;
-using SolmeTor.RMS.Models.OffenseReport;
 using SolmeTor.RMS.Models.Pawn;
 
 namespace SolmeTor.RMS.DataSources

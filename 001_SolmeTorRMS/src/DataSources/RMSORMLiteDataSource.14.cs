@@ -11,12 +11,9 @@ using System.Linq.Expressions;
 using ServiceStack.OrmLite;
 
 using SolmeTor.RMS.Models.MasterIndexes;
-using SolmeTor.RMS.Models.CustomQueries;
-using SolmeTor.RMS.Helpers.Enums;
 using SolmeTor.Core.Foundation.DataSources;
 using SolmeTor.Core.DataSources;
 using SolmeTor.Core;
-using SolmeTor.RMS.Helpers;
 using SolmeTor.RMS.Models;
 
 namespace SolmeTor.RMS.DataSources

@@ -4,18 +4,10 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using ServiceStack.OrmLite;
-using SolmeTor.Common.DataSources;
-using SolmeTor.Common.DataSources.Configurations.Enums;
 using SolmeTor.Core.DataSources;
 using SolmeTor.Core.Foundation.DataSources;
 using SolmeTor.RMS.Models;
 using SolmeTor.RMS.Models.MasterIndexes;
-using SolmeTor.RMS.Models.Records;
-using SolmeTor.RMS.Models.RecordsManagement;
-using SolmeTor.RMS.Models.Security;
-using SolmeTor.RMS.Models.Security.Users;
-using Timer = SolmeTor.Core.Timer;
-using RecordsEnums = SolmeTor.RMS.Models.Records.Enums;
 
 namespace SolmeTor.RMS.DataSources
 {

@@ -6,7 +6,6 @@ using SolmeTor.RMS.Models;
 using ServiceStack.OrmLite;
 using SolmeTor.Core.Models;
 using System.Data;
-using SolmeTor.RMS.Models.Types;
 
 namespace SolmeTor.RMS.DataSources
 {

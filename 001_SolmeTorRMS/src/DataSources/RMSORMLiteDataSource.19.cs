@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using SolmeTor.Core;
-using SolmeTor.Core.Converters;
 using SolmeTor.Core.DataSources;
 using SolmeTor.Core.Models;
-using SolmeTor.Core.Data;
 using SolmeTor.RMS.Models;
 using ServiceStack.OrmLite;
 using System.Data;

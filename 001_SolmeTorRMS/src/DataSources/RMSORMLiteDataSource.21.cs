@@ -8,7 +8,6 @@ using SolmeTor.RMS.Models;
 using SolmeTor.RMS.DataSourceModels;
 using ServiceStack.OrmLite;
 using SolmeTor.Core.Helpers;
-using SolmeTor.RMS.DataSources.Helpers;
 using SolmeTor.Core.DataSources;
 
 namespace SolmeTor.RMS.DataSources

@@ -1,18 +1,11 @@
 using SolmeTor.Core.DataSources;
-using SolmeTor.Core.Logging;
-using SolmeTor.Core.Mobile.Models;
 using SolmeTor.RMS.Models;
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using SolmeTor.Core.Caching;
-using SolmeTor.RMS.SaCb;
-using SolmeTor.Core.Interfaces;
 using SolmeTor.Core.Models;
 using SolmeTor.RMS.Models.MasterIndexes;
-using LowerCaseNamingStrategy = SolmeTor.RMS.Models.LowerCaseNamingStrategy;
 using ServiceStack.OrmLite;
-using File = SolmeTor.RMS.Models.File;
 
 namespace SolmeTor.RMS.DataSources
 {

@@ -5,37 +5,14 @@ using System.Data;
 using ServiceStack.OrmLite;
 using SolmeTor.Core;
 using SolmeTor.RMS.Models;
-using CLEMs.eReports.FL.DataSourceModels;
-using SolmeTor.RMS.Core;
 using SolmeTor.Core.DataSources;
-using SolmeTor.Core.DataSources.Converters;
 using SolmeTor.Core.Extensions;
 using SolmeTor.Core.Foundation.DataSources;
-using SolmeTor.Core.Foundation.DataSources.Converters;
-using SolmeTor.Core.Concurrency;
-using SolmeTor.Core.Security;
-using SolmeTor.Core.Interface;
-using System.Objects;
 using SolmeTor.RMS.DataSourceModels;
-using SolmeTor.RMS.Core.FileIO;
-using SolmeTor.RMS.Models.Messages;
-using SolmeTor.Core.Configuration;
 using System.Net.NetworkInformation;
-using SolmeTor.Core.DataSources.Api;
-using ServiceStack.OrmLite.SqlServer;
 using System.ServiceModel;
-using SolmeTor.Core.History;
-using ServiceStack.Common.Extensions;
-using CLEMs.eReports.FL;
 using SolmeTor.RMS.Models.CFG;
 using ServiceStack.Text;
-using SolmeTor.QueueReconciliation.Foundation;
-using SolmeTor.SnooperPlugin.Foundation;
-using SolmeTor.RMS.QueueReconciliation.Models;
-using SolmeTor.RMS.Models.PlugInData.Model;
-using SolmeTor.RMS.Core.Helpers;
-using SolmeTor.QueueReconciliation.Query.Foundation;
-using SolmeTor.RMS.DataSources.Extensions;
 
 namespace SolmeTor.RMS.DataSources
 {

@@ -1,8 +1,6 @@
 using RMS.Core.Converters;
 using ServiceStack.OrmLite;
 using SolmeTor.Core.DataSources;
-using SolmeTor.RMS.Configuration;
-using SolmeTor.RMS.Configuration.DataSources;
 using SolmeTor.RMS.Models;
 using SolmeTor.RMS.Models.MasterIndexes;
 using System;
@@ -13,15 +11,8 @@ using System.Linq;
 
 
 using SolmeTor.Core.Models;
-using SolmeTor.RMS.Models.Audit;
-using SolmeTor.RMS.Models.CAD;
-using ConstDb = SolmeTor.RMS.Constants.Db;
-using SolmeTor.Core.Constants;
 using SolmeTor.Core.Extensions;
 
-using SolmeTor.Core.Security.Models;
-using SolmeTor.RMS.Core.DataSources.Converters;
-using AttachmentType = SolmeTor.RMS.Models.Attachment.Type;
 
 namespace SolmeTor.RMS.DataSources
 {
