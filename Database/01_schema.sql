@@ -6,7 +6,6 @@ CREATE SCHEMA dbo;
 CREATE SCHEMA ucr;
 CREATE SCHEMA masterindexes;
 SET search_path = dbo, public;
-
 CREATE TABLE dbo.accessv4 (
     suite varchar,
     module varchar,
@@ -1101,6 +1100,7 @@ CREATE TABLE dbo.cfgchoices (
     subgroupid integer,
     addedby varchar,
     usedbyprogram varchar,
+    namecode varchar,
     uniquekey varchar PRIMARY KEY
 );
 CREATE TABLE dbo.cfgcountry (

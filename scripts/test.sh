@@ -3,4 +3,5 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 bash scripts/setup.sh
+bash stubs/Icjis/start.sh
 dotnet test SolmeTor.slnx

@@ -77,6 +77,10 @@ namespace SolmeTor.RMS.Models
         [StringLength(30)]
         public string UsedByProgram { get; set; }
 
+        [DataMember]
+        [Alias("NameCode")]
+        public string NameCode { get; set; }
+
         /// <summary>
         /// Id maps to UNIQUEKEY, not to ID.
         /// </summary>

@@ -12,7 +12,7 @@ namespace SolmeTor.RMS.Models
     /// </summary>
     [DataContract]
     [Alias("CfgTrafficCrashLookupDefinitions")]
-    public class CfgTrafficCrashLookupDefinition : IThingModel
+    public class CfgTrafficCrashLookupDefinition : IThingModel<Thing>
     {
         #region Persistant Properties
 

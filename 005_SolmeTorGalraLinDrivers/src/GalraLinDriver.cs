@@ -168,7 +168,7 @@ namespace SolmeTor.GalraLin.Drivers
             try
             {
                 string serverResponse;
-                int? externalDocNum;
+                int externalDocNum;
 
                 // Success here means the call and parsing completed, not that the service accepted
                 // the affidavit; rejected submissions still take this branch so their errors are

@@ -78,7 +78,7 @@ namespace SolmeTor.RMS.DataSources
                 expVisitor.Where(a => a.SECTION == "VIEWJUV");
                 expVisitor.Where(a => a.PERNO == perNo);
 
-                var user = _location.UserAccessLocation.Select<SolmeTor.RMS.Models.ACCESSv4>(expVisitor).FirstOrDefault();
+                var user = UserAccessLocation.Select<SolmeTor.RMS.Models.ACCESSv4>(expVisitor).FirstOrDefault();
                 // Only the "FA" level counts as full access; a missing VIEWJUV row or any other
                 // level gets the juvenile-filtered query.
                 if (user != null && user.LEVEL.Equals("FA")) // Full Access

@@ -78,7 +78,7 @@ namespace SolmeTor.RMS.DataSources
         }
 
         /// <summary>
-        /// Flags are added in a fixed order (missing, endangered, Parkinsons, frequent paths,
+        /// Flags are added in a fixed order (missing, endangered, parent kidnap, foul play,
         /// involuntary) and any number may be set together; the list is empty when none are set.
         /// </summary>
         private List<MNIMissingPersonFlag> GetMissingPersonFlags(MNI mniRecord)
@@ -89,7 +89,7 @@ namespace SolmeTor.RMS.DataSources
             // nothing.
             if (mniRecord.MISSPER == true)
             {
-                flags.Add(MNIMissingPersonFlag.Missing);
+                flags.Add(MNIMissingPersonFlag.MissingPerson);
             }
 
             if (mniRecord.MISSEND == true)
@@ -99,12 +99,12 @@ namespace SolmeTor.RMS.DataSources
 
             if (mniRecord.MISSPARKID == true)
             {
-                flags.Add(MNIMissingPersonFlag.Parkinsons);
+                flags.Add(MNIMissingPersonFlag.ParentKidnap);
             }
 
             if (mniRecord.MISSFP == true)
             {
-                flags.Add(MNIMissingPersonFlag.FreqPaths);
+                flags.Add(MNIMissingPersonFlag.FoulPlay);
             }
 
             if (mniRecord.MISSINV == true)
@@ -124,7 +124,7 @@ namespace SolmeTor.RMS.DataSources
 
             if (mniRecord.RUNAWAY == true)
             {
-                flags.Add(MNIRunawayFlag.MissingRunaway);
+                flags.Add(MNIRunawayFlag.Runaway);
             }
 
             if (mniRecord.RUNPRIOR == true)

@@ -55,7 +55,7 @@ namespace SolmeTor.RMS.DataSources
 
                 if (vesselPersons != null && vesselPersons.Any())
                 {
-                    mniRecord.Vessels = new List<Vessel>();
+                    mniRecord.Vessels = new List<SolmeTor.RMS.Models.MasterIndexes.Vessel>();
 
                     foreach (var vesselPerson in vesselPersons)
                     {

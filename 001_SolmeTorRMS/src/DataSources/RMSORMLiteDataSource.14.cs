@@ -81,7 +81,7 @@ namespace SolmeTor.RMS.DataSources
                         // business record.
                         if (lookupChoices != null)
                         {
-                            var lc = lookupChoices.FirstOrDefault(w => w.StoreValue == business.RelationshipType);
+                            var lc = lookupChoices.FirstOrDefault(w => w.StoreValue == business.Relationship.ToString());
 
                             if (lc == null)
                             {
@@ -132,7 +132,7 @@ namespace SolmeTor.RMS.DataSources
                     {
                         if (lookupChoices != null)
                         {
-                            var lc = lookupChoices.FirstOrDefault(w => w.StoreValue == person.RelationshipType);
+                            var lc = lookupChoices.FirstOrDefault(w => w.StoreValue == person.Relationship.ToString());
 
                             if (lc == null)
                             {

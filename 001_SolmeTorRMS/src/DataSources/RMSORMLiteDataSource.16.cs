@@ -87,7 +87,7 @@ namespace SolmeTor.RMS.DataSources
                 foreach (var person in offense_People)
                 {
                     // The person-type row is queried once per person; the person's TYPE is matched
-                    // against choice NameCode, while weapons and vehicles match on CodeName.
+                    // against choice NameCode, while weapons match on ChoiceID and vehicles on StoreValue.
                     report.People.Add(global::RMS.Core.Converters.OffPer_Person.ConvertToPerson(person, CFGLocation.Select<CfgOffenseReportPersonType>(t => t.Code == person.CODE).FirstOrDefault(), choices.Find(c => c.NameCode == person.TYPE), offense.OccurFromDateTime));
                 }
             } 
@@ -120,7 +120,7 @@ namespace SolmeTor.RMS.DataSources
                 }
                 foreach (var weap in offense_weapons)
                 {
-                    report.Articles.Add(global::RMS.Core.Converters.OffWeapon_Article.ConvertToArticle(weap, choices.Find(c => c.CodeName == weap.TYPE)));
+                    report.Articles.Add(global::RMS.Core.Converters.OffWeapon_Article.ConvertToArticle(weap, choices.Find(c => c.ChoiceID == weap.WEAPON)));
                 }
             }
             #endregion
@@ -137,11 +137,11 @@ namespace SolmeTor.RMS.DataSources
                 report.Violations = new List<Core.Models.Violation>();
                 foreach (var violation in offense_Violations)
                 {
-                    var csection = codeSections.Find(s => s.Id == violation.STATUTECODE);
+                    var csection = codeSections.Find(s => s.UniqueKey == violation.FssRecno);
                     // A statute whose code is not in the code-section table is dropped silently
                     // rather than failing the report.
                     if(csection != null) {
-                        report.Violations.Add(global::RMS.Core.Converters.OffAFSS_Violation.ConvertToViolation(violation, violations.Find(v => v.Id == csection.TYPE)));
+                        report.Violations.Add(global::RMS.Core.Converters.OffAFSS_Violation.ConvertToViolation(violation, violations.Find(v => v.UniqueKey == csection.FkViolationtype)));
                     }
                 }
             }
@@ -192,7 +192,7 @@ namespace SolmeTor.RMS.DataSources
                 foreach (var vehicle in offense_Vehicle)
                 {
                     // When no choice matches the vehicle TYPE, null is passed to the converter.
-                    report.Vehicles.Add(global::RMS.Core.Converters.OffVeh_Vehicle.ConvertToVehicle(vehicle, vehTypeChoices.Find(c => c.CodeName == vehicle.TYPE)));
+                    report.Vehicles.Add(global::RMS.Core.Converters.OffVeh_Vehicle.ConvertToVehicle(vehicle, vehTypeChoices.Find(c => c.StoreValue == vehicle.VehicleType)));
                 }
             }
 

@@ -66,14 +66,14 @@ namespace SolmeTor.RMS.DataSources
                 result.Violations = new List<Violation>();
                 foreach (var violation in personViolationList)
                 {
-                    var violationInfo = violationList.Find(v => v.Id == violation.TrafficViolationType);
+                    var violationInfo = violationList.Find(v => v.Id == violation.ViolationUniqueKey);
                     // A person violation whose code has no configuration row is dropped, so
                     // Violations can be empty but not null.
                     if (violationInfo != null)
                     {
                         // The type and level lookups can still return null when no row matches,
                         // and are passed on as they are.
-                        result.Violations.Add(violation.ConvertToViolation(violationInfo, violationTypeList.Find(v => v.Id == violationInfo.TrafficViolationType), violationLevelList.Find(v => v.Id == violationInfo.ViolationLevel)));
+                        result.Violations.Add(violation.ConvertToViolation(violationInfo, violationTypeList.Find(v => v.ViolationTypeCode == violationInfo.ViolationTypeCode), violationLevelList.Find(v => v.ViolationLevelCode == violationInfo.ViolationLevelCode)));
                     }
                 }
             }

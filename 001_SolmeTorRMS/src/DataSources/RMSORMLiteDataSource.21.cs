@@ -76,12 +76,12 @@ namespace SolmeTor.RMS.DataSources
                 {
                     // IssuedTo is compared with the login name or the officer id depending on
                     // IssueToType. Any other type adds no filter.
-                    if (queryParams.IssueToType == Enums.IssueToType.LoginId)
+                    if (queryParams.IssueToType == Enums.IssueToType.LoginName)
                     {
                         ev.Where(q => q.IssuedToLoginName == queryParams.IssuedTo);
                     }
 
-                    if (queryParams.IssueToType == Enums.IssueToType.OfficerId)
+                    if (queryParams.IssueToType == Enums.IssueToType.UniqueUserID)
                     {
                         ev.Where(q => q.IssuedToUniqueUserID == queryParams.IssuedTo);
                     }
@@ -118,7 +118,7 @@ namespace SolmeTor.RMS.DataSources
                     ev.WhereExpression = newWhere;
                 }
 
-                cfgIssuedNumbers = _location.MobileFormsServerLocation.Select<CfgIssuedNumber>(ev);
+                cfgIssuedNumbers = MobileFormsServerLocation.Select<CfgIssuedNumber>(ev);
             }
             catch (Exception ex)
             {

@@ -230,7 +230,7 @@ namespace SolmeTor.RMS.DataSources
 				var supplement = GetTrafficCrash(model.NewKey);
 				var profile = MobileFormsServerLocation.First<CfgOfficerProfile>(p => p.UniqueUserID == uniqueUserId);
 				supplement.OfficerSignature = profile.OfficerSignature;
-				SaveModel<TrafficCrash, IThing>(supplement);
+				SaveModel<TrafficCrash, Core.Models.Thing>(supplement);
 				return supplement;
 			}
 			catch (Exception ex)

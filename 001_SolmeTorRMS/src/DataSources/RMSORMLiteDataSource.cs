@@ -46,7 +46,7 @@ namespace SolmeTor.RMS.DataSources
             // person's type code.
             var types = ArrestLocation.Select<CfgArrType>().ToList();
             // start with Arrest
-            var report = arrest.ConvertToReport(types.Find(type => type.Code == arrest.ArrestType));
+            var report = arrest.ConvertToReport(types.Find(type => type.ArrestType == arrest.ARRESTTYPE));
 
             // add narratives
             var narratives =
@@ -71,7 +71,7 @@ namespace SolmeTor.RMS.DataSources
                 {
                     // Find returns null when no code matches, so the conversion receives a null
                     // choice or type rather than failing here.
-                    report.People.Add(person.ConvertToPerson(arrest, choices.Find(v => v.Code == person.PersonType), types.Find(type => type.Code == person.PersonTypeCode)));
+                    report.People.Add(person.ConvertToPerson(arrest, choices.Find(v => v.ChoiceID == person.ETHNICITY), types.Find(type => type.ArrestType == person.ARRESTTYPE)));
                 }
             }
 
@@ -84,7 +84,7 @@ namespace SolmeTor.RMS.DataSources
                 report.Articles = new List<Article>();
                 foreach (var prop in arrestProps)
                 {
-                    report.Articles.Add(prop.ConvertToArticle(choices.Find(v => v.Code == prop.PropType)));
+                    report.Articles.Add(prop.ConvertToArticle(choices.Find(v => v.ChoiceID == prop.PropertyType)));
                 }
 
             }
@@ -104,7 +104,7 @@ namespace SolmeTor.RMS.DataSources
                     report.Articles = new List<Article>();
                 foreach (var weapon in weapons)
                 {
-                    report.Articles.Add(weapon.ConvertToArticle(choices.Find(v => v.Code == weapon.WeaponClass), choices.Find(v => v.Code == weapon.WeaponType)));
+                    report.Articles.Add(weapon.ConvertToArticle(choices.Find(v => v.ChoiceID == weapon.Weapon), choices.Find(v => v.ChoiceID == weapon.WeaponFeature)));
                 }
             }
 
@@ -119,11 +119,11 @@ namespace SolmeTor.RMS.DataSources
                 report.Violations = new List<Violation>();
                 foreach (var violation in arrAFSSs)
                 {
-                    var violationInfo = fssafis.Find(info => info.AFSKeyCode == violation.FSSKeyCode);
+                    var violationInfo = fssafis.Find(info => info.UniqueKey == violation.FssRecno);
                     // A charge whose key code has no matching info row is silently left out, so
                     // the report can list fewer violations than the arrest holds, even none.
                     if (violationInfo != null)
-                        report.Violations.Add(violation.ConvertToViolation(vioTypes.Find(type => type.Code == violationInfo.ViolationType)));
+                        report.Violations.Add(violation.ConvertToViolation(vioTypes.Find(type => type.UniqueKey == violationInfo.FkViolationtype)));
                 }
             }
 

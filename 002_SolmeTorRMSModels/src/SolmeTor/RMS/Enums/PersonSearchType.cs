@@ -16,7 +16,8 @@ namespace SolmeTor.RMS.Enums
         /// <summary>
         ///  Search to retrieve records that contains to what the user enters in the active search field
         /// </summary>
-        Contains 
+        Contains,
+        ByFirstMiddleLastName
     }
 
     /// <summary>
