@@ -74,7 +74,7 @@ namespace SolmeTor.UCR.DataSources
 					report.PrimaryPerson = MobileFormsServerLocation.First<ChargeReportPersons>(
 						@"Select UniqueKey FROM ChargeReportPersons
                            WHERE ChargeReportUniqueFKEy = {0}
-                            AND CrimeCodeRecordClassCode = ''SUSPECT''", report.Id);
+                            AND CrimeCodeRecordClassCode = 'SUSPECT'", report.Id);
 				}
 
 				//for each charge report fetched retrieving all charges filed in the report
@@ -125,11 +125,9 @@ namespace SolmeTor.UCR.DataSources
 
 		public List<ChargeRuleFailure> GenerateChargeRuleFailures(string submissionKey, string chargeReportUniquekey)
 		{
-			// Validation runs on a fresh instance that never had Connect called, not on this one.
-			var dataSource = new ChargeDataSource();
-
+			// Validation runs on this instance, so Connect must have run first.
 			var chargeRuleFailure = new ChargeRuleFailure {SubmissionKey = submissionKey, ReportKey = chargeReportUniquekey};
-			var incidentRuleFailures = dataSource.ValidateChargeRuleFailures(chargeRuleFailure);
+			var incidentRuleFailures = this.ValidateChargeRuleFailures(chargeRuleFailure);
 			return incidentRuleFailures;
 		}
 
@@ -142,7 +140,7 @@ namespace SolmeTor.UCR.DataSources
 			try
 			{
 				var crimes = MobileFormsServerLocation.Select<ChargeReportCharges>(
-					@"SELECT UniqueKey FROM ChargeReportCharges
+					@"SELECT UniqueKey, PermanentKey FROM ChargeReportCharges
                         WHERE ChargeReportUniqueFKey = {0}", chargeReportUniqueKey);
 
 				foreach (var charge in crimes)

@@ -99,11 +99,9 @@ namespace SolmeTor.UCR.DataSources
 
 		public List<IncidentRuleFailure> GenerateIncidentRuleFailures(string submissionKey, string incidentReportUniquekey)
 		{
-			// Validation runs on a fresh instance that never had Connect called, not on this one.
-			var dataSource = new IncidentDataSource();
-
+			// Validation runs on this instance, so Connect must have run first.
 			var incidentRuleFailure = new IncidentRuleFailure { SubmissionKey = submissionKey, ReportKey = incidentReportUniquekey };
-			var incidentRuleFailures = dataSource.ValidateIncidentRuleFailures(incidentRuleFailure);
+			var incidentRuleFailures = this.ValidateIncidentRuleFailures(incidentRuleFailure);
 			return incidentRuleFailures;
 		}
 

@@ -1,25 +1,28 @@
 #!/usr/bin/env bash
 # Starts the ICJIS stand-in (icjis.py) in the background on https://127.0.0.1:<port> (argument, else $ICJIS_PORT,
-# else 8443) and waits until it answers. On first use it makes a self-signed certificate for 127.0.0.1 and trusts it
-# in the system store and in Mono's (run as root).
+# else 8443) and waits until it answers. On first use it makes a self-signed certificate for 127.0.0.1 (kept in
+# /var/lib/solmetor-icjis, so every checkout on this machine shares it) and trusts it in the system store and in
+# Mono's (run as root).
 set -euo pipefail
 cd "$(dirname "$0")"
 port=${1:-${ICJIS_PORT:-8443}}
 if ! command -v python3 >/dev/null 2>&1 || ! command -v openssl >/dev/null 2>&1; then
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq python3 openssl >/dev/null
 fi
-if [ ! -f cert/icjis.crt ]; then
-  mkdir -p cert
+cert=/var/lib/solmetor-icjis
+export ICJIS_CERT=$cert/icjis.crt ICJIS_KEY=$cert/icjis.key
+if [ ! -f $ICJIS_CERT ]; then
+  mkdir -p $cert
   openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=127.0.0.1" -addext "subjectAltName=IP:127.0.0.1" \
-    -keyout cert/icjis.key -out cert/icjis.crt 2>/dev/null
+    -keyout $ICJIS_KEY -out $ICJIS_CERT 2>/dev/null
 fi
-if ! cmp -s cert/icjis.crt /usr/local/share/ca-certificates/solmetor-icjis.crt; then
-  cp cert/icjis.crt /usr/local/share/ca-certificates/solmetor-icjis.crt
+if ! cmp -s $ICJIS_CERT /usr/local/share/ca-certificates/solmetor-icjis.crt; then
+  cp $ICJIS_CERT /usr/local/share/ca-certificates/solmetor-icjis.crt
   update-ca-certificates >/dev/null 2>&1
   cert-sync /etc/ssl/certs/ca-certificates.crt >/dev/null
 fi
 answers() {
-  python3 -c "import ssl,sys,urllib.request; urllib.request.urlopen('https://127.0.0.1:$port/', timeout=2, context=ssl.create_default_context(cafile='cert/icjis.crt'))" 2>/dev/null
+  python3 -c "import ssl,sys,urllib.request; urllib.request.urlopen('https://127.0.0.1:$port/', timeout=2, context=ssl.create_default_context(cafile='$ICJIS_CERT'))" 2>/dev/null
 }
 if ! answers; then
   nohup python3 icjis.py "$port" >icjis.log 2>&1 &

@@ -1,5 +1,3 @@
-using SolmeTor.UCR.ServerCore.Parameter;
-
 namespace SolmeTor.UCR.ServerCore.FL.Models
 {
     /// <summary>

@@ -69,22 +69,22 @@ namespace SolmeTor.UCR.ServerCore.WebServices
 
         public UCRWebService(UCRConnectionStrings connectionStrings)
         {
-            _UCRDataSourceLocation = new ORMLiteLocation(connectionStrings.RMSConnectionString, ORMLiteDBType.FirebirdSQL);
+            _UCRDataSourceLocation = new ORMLiteLocation(connectionStrings.RMSConnectionString, ORMLiteDBType.SqlServer2008);
             _UCRORMLiteDataSource = new TUCRDataSource();
 
-            _AgencyLocation = new ORMLiteLocation(connectionStrings.MobileFormsConnectionString, ORMLiteDBType.FirebirdSQL);
+            _AgencyLocation = new ORMLiteLocation(connectionStrings.MobileFormsConnectionString, ORMLiteDBType.SqlServer2008);
             _AgencyDataSource = new AgencyDataSource();
 
-            _IncidentLocation = new ORMLiteLocation(connectionStrings.MobileFormsConnectionString, ORMLiteDBType.FirebirdSQL);
+            _IncidentLocation = new ORMLiteLocation(connectionStrings.MobileFormsConnectionString, ORMLiteDBType.SqlServer2008);
             _IncidentDataSource = new IncidentDataSource();
 
-            _ChargeLocation = new ORMLiteLocation(connectionStrings.MobileFormsConnectionString, ORMLiteDBType.FirebirdSQL);
+            _ChargeLocation = new ORMLiteLocation(connectionStrings.MobileFormsConnectionString, ORMLiteDBType.SqlServer2008);
             _ChargeDataSource = new ChargeDataSource();
 
-            _EmpMastLocation = new ORMLiteLocation(connectionStrings.EmpMastConnectionString, ORMLiteDBType.FirebirdSQL);
+            _EmpMastLocation = new ORMLiteLocation(connectionStrings.EmpMastConnectionString, ORMLiteDBType.SqlServer2008);
             _EmpMastDataSource = new EmpMastORMLiteDataSource();
 
-            _UserAccessLocation = new ORMLiteLocation(connectionStrings.UserAccessConnectionString, ORMLiteDBType.FirebirdSQL);
+            _UserAccessLocation = new ORMLiteLocation(connectionStrings.UserAccessConnectionString, ORMLiteDBType.SqlServer2008);
             _UserAccessDataSource = new UserAccessDataSource();
         }
 
@@ -277,6 +277,7 @@ namespace SolmeTor.UCR.ServerCore.WebServices
 
                 _IncidentDataSource.Connect(_IncidentLocation);
                 IEnumerable<IncidentReport> incidents = _IncidentDataSource.GetIncidents(request);
+                _IncidentDataSource.GetCharges(incidents);
                 _ChargeDataSource.Connect(_ChargeLocation);
                 IEnumerable<ChargeReport> charges = _ChargeDataSource.GetCharges(request);
 
@@ -390,7 +391,7 @@ namespace SolmeTor.UCR.ServerCore.WebServices
                 _UCRORMLiteDataSource.Connect(_UCRDataSourceLocation);
 
                 List<SubmissionDocument> submissionDocuments =
-                    _UCRORMLiteDataSource.GetSubmissionDocumentRecords("24gvKwLOekCQaL6jbHE4kg");
+                    _UCRORMLiteDataSource.GetSubmissionDocumentRecords(request.SubmissionUniqueKey);
 
                 foreach (SubmissionDocument sd in submissionDocuments)
                 {

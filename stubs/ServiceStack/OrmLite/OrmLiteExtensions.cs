@@ -47,9 +47,10 @@ namespace ServiceStack.OrmLite
         public static List<T> Select<T>(this IDbConnection connection, string sqlFilter, params object[] filterParams)
         {
             var dialect = Dialect(connection);
+            var model = Model<T>();
             var sql = dialect.Format(sqlFilter, filterParams).Trim();
             if (!sql.StartsWith("SELECT ", StringComparison.OrdinalIgnoreCase))
-                sql = dialect.SelectStatement(Model<T>(), sql.StartsWith("WHERE ", StringComparison.OrdinalIgnoreCase) ? sql : "WHERE " + sql);
+                sql = dialect.SelectStatement(model, sql.StartsWith("WHERE ", StringComparison.OrdinalIgnoreCase) ? sql : "WHERE " + sql);
             return SqlMapper.Query<T>(connection, dialect.Rewrite(sql)).ToList();
         }
 

@@ -1,0 +1,57 @@
+-- The UCR jobs' database code, on PostgreSQL (the stand-in for SQL Server), in its plainest working form:
+-- a report counts for UCR once a crime code is on it; its edit rules are the enabled CfgValidationRules of its
+-- table, and a rule fails when the field it names is blank on the report.
+SET client_min_messages = warning;
+SET search_path = dbo, public;
+
+CREATE OR REPLACE FUNCTION dbo.fnsc_IncidentReport_IsUCRReportable(reportKey varchar) RETURNS integer
+LANGUAGE sql STABLE AS $$
+    SELECT CASE WHEN EXISTS (SELECT 1 FROM dbo.incidentreportchargescrimecodes c WHERE c.incidentreportuniquefkey = reportKey)
+                THEN 1 ELSE 0 END
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.fnsc_ChargeReport_IsUCRReportable(reportKey varchar) RETURNS integer
+LANGUAGE sql STABLE AS $$
+    SELECT CASE WHEN EXISTS (SELECT 1 FROM dbo.chargereportchargescrimecodes c WHERE c.chargereportuniquefkey = reportKey)
+                THEN 1 ELSE 0 END
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.spsc_ValidateIncidentReportEditRules(reportKey varchar)
+RETURNS TABLE (EditRuleKey varchar, actionType integer, messageToUser varchar, EditRuleTableName varchar, ItemKey varchar, ItemTableName varchar)
+LANGUAGE plpgsql STABLE AS $$
+DECLARE
+    r record;
+    blank boolean;
+BEGIN
+    FOR r IN SELECT v.* FROM dbo.cfgvalidationrules v
+             WHERE v.enabled AND lower(v.tablename) = 'incidentreport' AND coalesce(v.iffieldname, '') <> '' LOOP
+        EXECUTE format('SELECT coalesce(%I::text, '''') = '''' FROM dbo.incidentreport WHERE uniquekey = $1', lower(r.iffieldname))
+            INTO blank USING reportKey;
+        IF blank THEN
+            EditRuleKey := r.uniquekey; actionType := r.actiontype; messageToUser := r.messagetouser;
+            EditRuleTableName := r.tablename; ItemKey := reportKey; ItemTableName := r.tablename;
+            RETURN NEXT;
+        END IF;
+    END LOOP;
+END
+$$;
+
+CREATE OR REPLACE FUNCTION dbo.spsc_ValidateChargeReportEditRules(reportKey varchar)
+RETURNS TABLE (EditRuleKey varchar, actionType integer, messageToUser varchar, EditRuleTableName varchar, ItemKey varchar, ItemTableName varchar)
+LANGUAGE plpgsql STABLE AS $$
+DECLARE
+    r record;
+    blank boolean;
+BEGIN
+    FOR r IN SELECT v.* FROM dbo.cfgvalidationrules v
+             WHERE v.enabled AND lower(v.tablename) = 'chargereport' AND coalesce(v.iffieldname, '') <> '' LOOP
+        EXECUTE format('SELECT coalesce(%I::text, '''') = '''' FROM dbo.chargereport WHERE uniquekey = $1', lower(r.iffieldname))
+            INTO blank USING reportKey;
+        IF blank THEN
+            EditRuleKey := r.uniquekey; actionType := r.actiontype; messageToUser := r.messagetouser;
+            EditRuleTableName := r.tablename; ItemKey := reportKey; ItemTableName := r.tablename;
+            RETURN NEXT;
+        END IF;
+    END LOOP;
+END
+$$;
