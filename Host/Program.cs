@@ -11,7 +11,8 @@ namespace SolmeTor.Host
             var settings = ConfigurationManager.AppSettings;
             var prefix = "http://" + settings["ListenAddress"] + ":" + settings["Port"] + "/";
             var host = new JsonHost(prefix)
-                .Serve(() => Services.CreateUCRWebService(name => ConfigurationManager.ConnectionStrings[name].ConnectionString));
+                .Serve(() => Services.CreateUCRWebService(name => ConfigurationManager.ConnectionStrings[name].ConnectionString))
+                .Serve(() => Services.CreateRMSWebService(name => ConfigurationManager.ConnectionStrings[name].ConnectionString, key => ConfigurationManager.AppSettings[key]));
             host.Start();
             Console.WriteLine("SolmeTor host listening on " + prefix + "json/reply/{RequestTypeName}");
             host.Run();

@@ -11,13 +11,11 @@ using SolmeTor.RMS.Enums;
 using SolmeTor.RMS.Models;
 using SolmeTor.RMS.Models.Protocols;
 using SolmeTor.Core.Foundation.Models;
-using SolmeTor.RMS.ServerCore.Extensions;
 using SolmeTor.Report.Drivers;
 using SolmeTor.Report.Protocols;
 using System.Data.SqlClient;
 using SolmeTor.Core.Services;
 using SolmeTor.Notification.Services;
-using SolmeTor.RMS.ServerCore.Services.MessagingService;
 using SolmeTor.Report.Enums;
 using SolmeTor.Core.Models;
 using GalraLinModels = SolmeTor.GalraLin.Models;
@@ -229,13 +227,13 @@ namespace SolmeTor.RMS.WebServices
                 // The export type picks the affidavit type: initial arrest maps to the
                 // initial-arrest affidavit, and the probable cause declaration maps to probable
                 // cause.
-                if (request.Export == ExportType.Affidavit_of_Initial_Arrest || request.Export == ExportType.Probable_Cause_Declaration)
+                if (request.Export == ExportType.GalraLinChargingAffidavit || request.Export == ExportType.GalraLinWarrantArrestAffidavit)
                 {
                     GalraLinModels.Protocol.PostArrestReportResult idcResult = _galraLinDriver.PostArrestReport(
                         new GalraLinModels.Protocol.PostArrestReportRequest()
                         {
                             Arrest = request.Arrest,
-                            AffidavitType = (request.Export == ExportType.Affidavit_of_Initial_Arrest) ? GalraLinEnums.AffidavitType.AffidavidOfInitialArrest : GalraLinEnums.AffidavitType.ProbableCause,
+                            AffidavitType = (request.Export == ExportType.GalraLinChargingAffidavit) ? GalraLinEnums.AffidavitType.AffidavidOfInitialArrest : GalraLinEnums.AffidavitType.ProbableCause,
                             UniqueUserId = request.UniqueUserId,
                         });
 
@@ -286,7 +284,7 @@ namespace SolmeTor.RMS.WebServices
 
             try
             {
-                if (request.Import == ImportType.Affidavit_of_Initial_Arrest || request.Import == ImportType.Probable_Cause_Declaration)
+                if (request.Import == ImportType.GalraLinChargingAffidavitPDF || request.Import == ImportType.GalraLinWarrantArrestAffidavitPDF)
                 {
                     GalraLinModels.Protocol.GetArrestReportPDFResult arrestResult = _galraLinDriver.GetArrestReportPDF(
                         new GalraLinModels.Protocol.GetArrestReportPDFRequest()

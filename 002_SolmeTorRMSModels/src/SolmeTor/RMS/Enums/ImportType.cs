@@ -12,6 +12,8 @@ namespace SolmeTor.RMS.Enums
         GalraLinChargingAffidavitPDF,
         GalraLinWarrantArrestAffidavitPDF,
         GalraLinChargingAffidavitXML,
-        GalraLinWarrantArrestAffidavitXML
+        GalraLinWarrantArrestAffidavitXML,
+        Fingerprint_Card,
+        Mugshot
     }
 }
