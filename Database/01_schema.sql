@@ -1478,6 +1478,11 @@ CREATE TABLE dbo.cfgmobileformsapplicationsprintreportnames (
     reportname varchar,
     ntnumbertype integer
 );
+CREATE TABLE dbo.cfgmobileformsapplicationssupplementstatus (
+    uniquekey varchar PRIMARY KEY,
+    cfgmobileformsapplicationsfkey varchar,
+    reportstatus integer
+);
 CREATE TABLE dbo.cfgoffensereportpersontype (
     uniquekey varchar,
     code varchar,

@@ -17,7 +17,8 @@ namespace SolmeTor.Tests
 
         public static string Setting(string key)
         {
-            return HostConfig.AppSettings.Settings[key].Value;
+            lock (HostConfig) // Mono's Configuration is not safe for parallel readers (the test classes run in parallel).
+                return HostConfig.AppSettings.Settings[key].Value;
         }
 
         // A new service for each call, as the host makes one for each request.
