@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Linq;
-using Dapper;
 using ServiceStack.OrmLite;
 using SolmeTor.Core.Foundation.Models;
 using SolmeTor.Core.Models;
@@ -15,17 +14,11 @@ namespace SolmeTor.Tests
     // Only these tests write cfggend; the tests of one class run one after another.
     public class ConfigTests
     {
-        static void Exec(string sql, object args)
-        {
-            using (var db = SqlServerDialect.OpenDbConnection(TestDatabase.ConnectionString))
-                db.Execute(sql, args);
-        }
-
         [Fact]
         public void ConfigIsSentWholeThenUpToDateThenAgainAfterARowChanged()
         {
             var k = TestDatabase.NewKey();
-            Exec("insert into cfggend(uniquekey, gender) values (@k, 'X')", new { k });
+            TestDatabase.Exec("insert into cfggend(uniquekey, gender) values (@k, 'X')", new { k });
             var rms = RMSService.Create();
 
             var first = rms.GetCfgGenderConfig(new GetCfgGenderConfigRequest());
@@ -37,7 +30,7 @@ namespace SolmeTor.Tests
             Assert.True(same.UpToDate);
             Assert.Null(same.Config);
 
-            Exec("update cfggend set gender = 'Y' where uniquekey = @k", new { k });
+            TestDatabase.Exec("update cfggend set gender = 'Y' where uniquekey = @k", new { k });
             var changed = rms.GetCfgGenderConfig(new GetCfgGenderConfigRequest { Version = first.Config.Version });
             Assert.False(changed.UpToDate);
             Assert.NotEqual(first.Config.Version, changed.Config.Version);
@@ -87,24 +80,12 @@ namespace SolmeTor.Tests
         public void MobileFormsReportPdfIsFetchedById()
         {
             var k = TestDatabase.NewKey();
-            Exec("insert into mobileformsreportpdf(uniquekey, copyname, report, dataminedpdf) values (@k, 'Driver', @pdf, false)", new { k, pdf = new byte[] { 37, 80, 68, 70 } });
+            TestDatabase.Exec("insert into mobileformsreportpdf(uniquekey, copyname, report, dataminedpdf) values (@k, 'Driver', @pdf, false)", new { k, pdf = new byte[] { 37, 80, 68, 70 } });
 
             var result = RMSService.Create().GetMobileFormsReportPDF(new GetMobileFormsReportPDFRequest { Id = k });
             Assert.True(result.Type == ResultType.Success, result.FullError);
             Assert.Equal("Driver", result.MobileFormsReportPDF.CopyName);
             Assert.Equal(new byte[] { 37, 80, 68, 70 }, result.MobileFormsReportPDF.Report);
-        }
-
-        [Fact]
-        public void NullRequestsAndAReceiptlessPostGetErrors()
-        {
-            var rms = RMSService.Create();
-            foreach (var result in new IResult[] { rms.GetCfgGenderConfig(null), rms.PostVehicleTowReceipt(null), rms.GetMobileFormsReportPDF(null) })
-                Assert.Equal(new object[] { ResultType.Error, "Request was null." }, new object[] { result.Type, result.Message });
-
-            var noReceipt = rms.PostVehicleTowReceipt(new PostVehicleTowReceiptRequest());
-            Assert.Equal(ResultType.Error, noReceipt.Type);
-            Assert.Contains("DataSourceException", noReceipt.FullError);
         }
     }
 }

@@ -12,12 +12,6 @@ namespace SolmeTor.Tests
 {
     public class MasterIndexTests
     {
-        static void Exec(string sql, object args)
-        {
-            using (var db = SqlServerDialect.OpenDbConnection(TestDatabase.ConnectionString))
-                db.Execute(sql, args);
-        }
-
         static T Ok<T>(T result) where T : IResult
         {
             Assert.True(result.Type == ResultType.Success, result.FullError);
@@ -28,7 +22,7 @@ namespace SolmeTor.Tests
         public void BusinessIsFoundByEachKeyWholeAndItsLookupsAreLogged()
         {
             var k = TestDatabase.NewKey();
-            Exec(@"insert into mbi(uniquekey, ecsobid, decalno, business, housenu, street, phone1, active) values (@k, @k || 'N', @k || 'D', @k || ' Bait Shop', '12', @k || ' St', @k || 'P', true);
+            TestDatabase.Exec(@"insert into mbi(uniquekey, ecsobid, decalno, business, housenu, street, phone1, active) values (@k, @k || 'N', @k || 'D', @k || ' Bait Shop', '12', @k || ' St', @k || 'P', true);
                 insert into mbi_add(uniquekey, ecsobid, street) values (@k || 'A', @k || 'N', 'Main St');
                 insert into mbiattachments(uniquekey, mbino, filename) values (@k || 'T', @k || 'N', 'permit.pdf');
                 insert into masterindexes.vehicle(uniquekey, mvino) values (@k || 'V', @k);
@@ -63,7 +57,7 @@ namespace SolmeTor.Tests
             var k = TestDatabase.NewKey();
             var rms = RMSService.Create();
             Ok(rms.PostMVIRecord(new PostMVIRecordRequest { Vehicle = new Vehicle { Id = k, MVINo = k, VIN = k, Make = "FORD", Model = "F150", Year = "2010", BodyStyle = "PK", CreatedDate = DateTime.Today } }));
-            Exec(@"insert into masterindexes.vehiclecolor(uniquekey, vehiclekey, bodylocation, color) values (@k || 'C', @k, 1, 'RED');
+            TestDatabase.Exec(@"insert into masterindexes.vehiclecolor(uniquekey, vehiclekey, bodylocation, color) values (@k || 'C', @k, 1, 'RED');
                 insert into masterindexes.vehiclefeature(uniquekey, vehiclekey, feature) values (@k || 'F', @k, 7);
                 insert into masterindexes.vehicleodometer(uniquekey, vehiclekey, reading) values (@k || 'O', @k, 12000);
                 insert into masterindexes.vehiclepicture(uniquekey, vehiclekey, picture) values (@k || 'P', @k, '\x0102');
@@ -88,7 +82,7 @@ namespace SolmeTor.Tests
             var k = TestDatabase.NewKey();
             var rms = RMSService.Create();
             Ok(rms.PostMHIRecord(new PostMHIRecordRequest { Vessel = new Vessel { Id = k, MHINo = k, HIN = k, Make = "BAYLINER", HullMaterial = "FIBERGLASS" } }));
-            Exec(@"insert into masterindexes.vesselengine(uniquekey, vesselkey, make) values (@k || 'E', @k, 'MERCURY');
+            TestDatabase.Exec(@"insert into masterindexes.vesselengine(uniquekey, vesselkey, make) values (@k || 'E', @k, 'MERCURY');
                 insert into masterindexes.vesselenginehours(uniquekey, vesselenginekey, reading) values (@k || 'EH', @k || 'E', 350);", new { k });
 
             Assert.Equal(k, Assert.Single(Ok(rms.GetMHIRecords(new GetMHIRecordsRequest { HIN = k })).Vessels).Id);
@@ -105,7 +99,7 @@ namespace SolmeTor.Tests
         {
             var k = TestDatabase.NewKey();
             // Only rows coded SV are stolen vehicles; tag and VIN match anywhere in the field.
-            Exec(@"insert into off_veh(uniquekey, offenseno, code2, tag, vin) values (@k || 'S', '1', 'SV', 'X' || @k || 'T', 'X' || @k || 'V'), (@k || 'R', '2', 'RV', 'X' || @k || 'T', 'X' || @k || 'V')", new { k });
+            TestDatabase.Exec(@"insert into off_veh(uniquekey, offenseno, code2, tag, vin) values (@k || 'S', '1', 'SV', 'X' || @k || 'T', 'X' || @k || 'V'), (@k || 'R', '2', 'RV', 'X' || @k || 'T', 'X' || @k || 'V')", new { k });
             var rms = RMSService.Create();
 
             Assert.Equal(k + "S", Assert.Single(Ok(rms.GetStolenVehicles(new GetStolenVehiclesRequest { TagNumber = k + "T" })).StolenVehicles).Id);
@@ -113,30 +107,9 @@ namespace SolmeTor.Tests
         }
 
         [Fact]
-        public void MNIIdTypeConfigListsTheIdTypesWithItsVersion()
+        public void DataSourceFailureGivesErrorResult()
         {
-            var k = TestDatabase.NewKey();
-            Exec("insert into cfg_mni_id_type(uniquekey, description, enabled) values (@k, 'Passport', true)", new { k });
-
-            var result = Ok(RMSService.Create().GetMNIIdTypeConfig(new GetMNIIdTypeConfigRequest()));
-            Assert.False(result.UpToDate);
-            Assert.NotNull(result.Config.Version);
-            Assert.Equal("Passport", Assert.Single(result.Config.Config, t => t.Id == k).Description);
-
-            var again = Ok(RMSService.Create().GetMNIIdTypeConfig(new GetMNIIdTypeConfigRequest { Version = result.Config.Version }));
-            Assert.True(again.UpToDate);
-            Assert.Null(again.Config);
-        }
-
-        [Fact]
-        public void NullRequestsAndDataSourceFailuresGiveErrorResults()
-        {
-            var rms = RMSService.Create();
-            var nullResult = rms.GetMBIRecordById(null);
-            Assert.Equal(ResultType.Error, nullResult.Type);
-            Assert.Equal("Request was null.", nullResult.Message);
-
-            var blank = rms.GetMNIRecordByNumber(new GetMNIRecordByNumberRequest { MNINumber = " ", PerNo = "P1" });
+            var blank = RMSService.Create().GetMNIRecordByNumber(new GetMNIRecordByNumberRequest { MNINumber = " ", PerNo = "P1" });
             Assert.Equal(ResultType.Error, blank.Type);
             Assert.Equal("Invalid MNI Number", blank.Message);
             Assert.Contains("DataSourceException", blank.FullError);

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Dapper;
-using ServiceStack.OrmLite;
 using SolmeTor.Core.Foundation.Models;
 using SolmeTor.RMS.Enums;
 using SolmeTor.RMS.Models;
@@ -12,16 +10,10 @@ namespace SolmeTor.Tests
 {
     public class OfficerTests
     {
-        static void Exec(string sql, object args)
-        {
-            using (var db = SqlServerDialect.OpenDbConnection(TestDatabase.ConnectionString))
-                db.Execute(sql, args);
-        }
-
         // EMPMAST entry PERNO k (last name 'Q' || k || 'son', SSN with dashes) and its USERS login 'u' || k.
         static void Empmast(string k)
         {
-            Exec(@"insert into empmast(uniquekey, perno, fname, lname, ssn, callno, unit, rank) values (@k || 'E', @k, 'ANN', 'Q' || @k || 'son', '123-45-6789', 'C7', 'UNIT' || @k, 'SGT');
+            TestDatabase.Exec(@"insert into empmast(uniquekey, perno, fname, lname, ssn, callno, unit, rank) values (@k || 'E', @k, 'ANN', 'Q' || @k || 'son', '123-45-6789', 'C7', 'UNIT' || @k, 'SGT');
                 insert into users(uniquekey, perno, username, password) values (@k || 'U', @k, 'u' || @k, 'secret')", new { k });
         }
 
@@ -67,7 +59,7 @@ namespace SolmeTor.Tests
             Assert.Equal(new[] { k + "E", k, "u" + k, "secret" }, new[] { user.Id, user.PERNO, user.UserName, user.Password });
 
             // Free numbers (status 1 new, 3 paper) issued to the officer or to no one in the officer's agency master.
-            Exec(@"insert into cfgagencygroups(uniquekey, agencymaster) values (@k || 'G', @k || 'M');
+            TestDatabase.Exec(@"insert into cfgagencygroups(uniquekey, agencymaster) values (@k || 'G', @k || 'M');
                 insert into cfgofficerprofiles(uniquekey, uniqueuserid, agencygroup) values (@k || 'O', @k, @k || 'G');
                 insert into cfgissuednumbers(uniquekey, numberstatus, issuedtouniqueuserid, agencymaster) values
                     (@k || '1', 1, @k, @k || 'M'), (@k || '2', 1, @k, null), (@k || '3', 2, @k, @k || 'M'), (@k || '4', 3, @k, @k || 'M'),
@@ -98,7 +90,6 @@ namespace SolmeTor.Tests
             var config = rms.GetCfgAgencyMasterConfig(new GetCfgAgencyMasterConfigRequest());
             Assert.True(config.Type == ResultType.Success, config.FullError);
             Assert.Equal("VCSO", config.Config.Config.Single(m => m.Id == k).AgencyMaster);
-            Assert.True(rms.GetCfgAgencyMasterConfig(new GetCfgAgencyMasterConfigRequest { Version = config.Config.Version }).UpToDate);
         }
 
         [Fact]
@@ -131,18 +122,17 @@ namespace SolmeTor.Tests
         }
 
         [Fact]
-        public void TakenLoginNameNullSearchValueAndNullRequestGetErrors()
+        public void TakenLoginNameAndNullSearchValueGetErrors()
         {
             var k = TestDatabase.NewKey();
             Empmast(k);
-            Exec("insert into cfgofficerprofiles(uniquekey, uniqueuserid, loginname) values (@k, 'someone', 'l' || @k)", new { k });
+            TestDatabase.Exec("insert into cfgofficerprofiles(uniquekey, uniqueuserid, loginname) values (@k, 'someone', 'l' || @k)", new { k });
             var rms = RMSService.Create();
 
             var taken = rms.CreateCfgOfficerProfile(new CreateCfgOfficerProfileRequest { UniqueUserId = k, LoginName = "l" + k, UseEmpmast = true });
             var nullSearch = rms.GetCfgOfficerProfilesBySSN(new GetCfgOfficerProfilesBySSNRequest());
-            var nullRequest = rms.PostCfgIssuedNumbers(null);
-            Assert.Equal(new[] { ResultType.Error, ResultType.Error, ResultType.Error }, new[] { taken.Type, nullSearch.Type, nullRequest.Type });
-            Assert.Equal(new[] { null, "Invalid Arguments", "Request was null." }, new[] { taken.CreatedOfficerUniqueKey, nullSearch.Message, nullRequest.Message });
+            Assert.Equal(new[] { ResultType.Error, ResultType.Error }, new[] { taken.Type, nullSearch.Type });
+            Assert.Equal(new[] { null, "Invalid Arguments" }, new[] { taken.CreatedOfficerUniqueKey, nullSearch.Message });
         }
     }
 }

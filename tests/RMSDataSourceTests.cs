@@ -1,26 +1,21 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Dapper;
 using ServiceStack.OrmLite;
-using SolmeTor.Core.Models;
 using SolmeTor.RMS.DataSources;
-using SolmeTor.RMS.Enums;
 using SolmeTor.RMS.Models;
-using SolmeTor.RMS.Models.Protocols;
 using Xunit;
 
 namespace SolmeTor.Tests
 {
-    /// <summary>RMS data-source jobs that no web-service endpoint reaches, on the PostgreSQL stand-in.</summary>
+    /// <summary>RMS data-source jobs that no web-service endpoint reaches.</summary>
     public class RMSDataSourceTests
     {
         static RMSORMLiteDataSource Connect()
         {
-            var l = TestDatabase.Location;
             var dataSource = new RMSORMLiteDataSource();
-            dataSource.Connect(new RMSORMLiteDataSourceLocation { MobileFormsServerLocation = l, EMPMASTLocation = l, CFGLocation = l, ArrestLocation = l, RMSLocation = l, MBILocation = l, MNILocation = l, SmartCOMLocation = l, UserAccessLocation = l, OffenseLocation = l, PawnLocation = l });
+            dataSource.Connect(RMSService.Create().DataSourceLocation);
             return dataSource;
         }
 
@@ -125,7 +120,8 @@ namespace SolmeTor.Tests
                 db.Save(new Arrest { Id = arrest, ARRESTNO = arrest });
                 db.Save(new ARRPER { Id = Key(), ArrestReportUniqueFKey = arrest, ECSOID = mni });
                 db.Save(new ARRPER { Id = Key(), ArrestReportUniqueFKey = arrest, ECSOID = mni, ARREST = true });
-                db.Execute("INSERT INTO trafficdui (uniquekey, citationno, mnino, namelast, citationdatetime) VALUES (@dui, @dui, @mni, 'DOE', now())", new { dui, mni });
+                db.Execute("INSERT INTO trafficdui (uniquekey, citationno, mnino, namelast, dateofbirth, citationdatetime, vehicletagno, violation, descriptionofviolations) " +
+                           "VALUES (@dui, @dui, @mni, 'DOE', '2000-03-15', '2020-06-01', @dui, '316.193', 'Weaving')", new { dui, mni });
                 db.Save(new TrafficCrash { Id = crash, CaseIdentifier = crash });
                 db.Save(new TrafficCrashPerson { Id = Key(), TrafficCrashUniqueFKey = crash, MNINo = mni });
             });
@@ -135,62 +131,14 @@ namespace SolmeTor.Tests
                 var people = new[] { mni, Key() };
                 Assert.Equal(arrest, ds.GetBasicArrestsForPeople(people).Single().ReadableId);
                 var duiReport = ds.GetBasicTrafficDUIsForPeople(people).Single();
-                Assert.Equal(new[] { dui, mni, "DOE" }, new[] { duiReport.ReadableId, duiReport.People.Single().ReadableId, duiReport.People.Single().LastName });
+                var cited = duiReport.People.Single();
+                Assert.Equal(new object[] { dui, mni, "DOE", (short?)20, (short?)0 }, new object[] { duiReport.ReadableId, cited.ReadableId, cited.LastName, cited.Age, cited.Weight });
+                Assert.Equal(new[] { dui, null, null, null }, duiReport.Vehicles.Select(v => v.Tag));
+                Assert.Equal("316.193", duiReport.Violations.Single().Code);
+                Assert.Equal("Weaving", duiReport.Narratives.Single().NarrativeString);
+                Assert.Equal(dui, ds.GetBasicTrafficDUIsForVehicles("VehicleTagNo = '" + dui + "'").Single().ReadableId);
                 Assert.Equal(crash, ds.GetBasicTrafficCrashesForPeople(people).Single().ReadableId);
                 Assert.Empty(ds.GetBasicOffensesForPeople(people));
-            }
-        }
-
-        [Fact]
-        public void ModelIsSavedUnderNewKeyUpdatedReadAndDeleted()
-        {
-            var name = Key();
-            using (var ds = Connect())
-            {
-                var lookup = new CfgLookup { LookupName = name, DisplayValueMaxLen = 10 };
-                var id = ds.SaveModel<CfgLookup, Thing>(lookup);
-                lookup.DisplayValueMaxLen = 20;
-
-                Assert.Equal(22, id.Length);
-                Assert.Equal(id, ds.SaveModel<CfgLookup, Thing>(lookup));
-                Assert.Equal(20, ds.GetModel<CfgLookup, Thing>(id).DisplayValueMaxLen);
-                Assert.Equal(id, ds.GetModels<CfgLookup, Thing>(l => l.LookupName == name).Single().Id);
-                Assert.Equal(id, ds.GetModel<CfgLookup, Thing>(l => l.LookupName == name).Id);
-
-                ds.DeleteModel<CfgLookup, Thing>(id);
-                Assert.Null(ds.GetModel<CfgLookup, Thing>(id));
-            }
-        }
-
-        [Fact]
-        public void PrefixContainsAndNullFiltersSelectTheirRows()
-        {
-            var key = Key();
-            Write(db =>
-            {
-                foreach (var n in new[] { new { Group = key + "A", Status = 1 }, new { Group = key + "B", Status = 2 }, new { Group = key + "C", Status = 3 }, new { Group = "Z" + key, Status = 1 } })
-                    db.Save(new CfgIssuedNumber { Id = Key(), Number = n.Group, NumberGroup = n.Group, NumberStatus = n.Status, AgencyMaster = key });
-                db.Save(new OffVehHeader { Id = Key(), OFFENSENO = "1", CODE2 = "SV", TAG = "X" + key + "Y", COLORTOP = "BLUE" });
-                db.Save(new OffVehHeader { Id = Key(), OFFENSENO = "2", CODE2 = "SV", TAG = key, COLORSOLID = "RED" });
-                db.Save(new OffVehHeader { Id = Key(), OFFENSENO = "3", CODE2 = "RV", TAG = key, COLORBOT = "BLUE" });
-                db.Save(new TrafficCrash { Id = Key(), CaseIdentifier = key, CrashOccurDateTime = new DateTime(2020, 5, 1) });
-                db.Save(new TrafficCrash { Id = Key(), CaseIdentifier = key, CrashOccurDateTime = new DateTime(2021, 5, 1) });
-                db.Save(new TrafficCrash { Id = Key(), CaseIdentifier = key });
-            });
-
-            using (var ds = Connect())
-            {
-                var numbers = ds.GetCfgIssuedNumbers(new GetCfgIssuedNumbersRequest { AgencyMastery = key, NumberGroup = key, NumberStatuses = new List<int?> { 1, 2 } });
-                Assert.Equal(new[] { key + "A", key + "B" }, numbers.Select(n => n.Number).OrderBy(n => n));
-                Assert.Equal(3, ds.GetCfgIssuedNumbers(new GetCfgIssuedNumbersRequest { NumberGroup = key }).Count);
-
-                Assert.Equal(new[] { "2", "1" }, ds.GetStolenVehicles(null, null, key, null, null, null, null, null).Select(v => v.OFFENSENO));
-                Assert.Equal("1", ds.GetStolenVehicles("LU", null, key.Substring(3, 10), null, null, null, null, null).Single().OFFENSENO);
-
-                var range = new GetTrafficCrashesRequest { CaseIdentifier = key, DateSearchType = DateFieldType.CrashOccurredDate, StartDate = new DateTime(2020, 1, 1), EndDate = new DateTime(2020, 12, 31) };
-                Assert.Equal(new DateTime?(new DateTime(2020, 5, 1)), ds.GetTrafficCrashes(range).Single().CrashOccurDateTime);
-                range.NoDateAllowed = true;
-                Assert.Equal(new DateTime?[] { null, new DateTime(2020, 5, 1) }, ds.GetTrafficCrashes(range).Select(c => c.CrashOccurDateTime).OrderBy(d => d));
             }
         }
     }

@@ -1,15 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
-using System.Threading;
-using System.Web.Script.Serialization;
-using Dapper;
 using ServiceStack.OrmLite;
 using SolmeTor.Core.Foundation.Models;
-using SolmeTor.Host;
+using SolmeTor.GalraLin.Models;
 using SolmeTor.RMS.Enums;
 using SolmeTor.RMS.Models;
 using SolmeTor.RMS.Models.Protocols;
@@ -19,26 +14,14 @@ namespace SolmeTor.Tests
 {
     public class RMSWebServiceTests
     {
-        static void Exec(string sql, object args)
-        {
-            using (var db = SqlServerDialect.OpenDbConnection(TestDatabase.ConnectionString))
-                db.Execute(sql, args);
-        }
-
-        // A crash k whose officer (unique user id k) has a profile in agency group k || 'G'.
-        static string CrashOfOfficerWithProfile()
-        {
-            var k = TestDatabase.NewKey();
-            Exec(@"insert into cfgagencygroups(uniquekey, agencyaccronym, agencyori, agencyphone) values (@k || 'G', 'VCSO', 'FL0640000', '386-555-0100');
-                insert into cfgofficerprofiles(uniquekey, uniqueuserid, loginname, officername, officeridno, agencygroup) values (@k || 'O', @k, 'jsmith', 'JANE SMITH', 'B77', @k || 'G');
-                insert into trafficcrash(uniquekey, officeruniqueuserid) values (@k, @k);", new { k });
-            return k;
-        }
-
         [Fact]
         public void CrashSubRecordsAreCreatedAndTheCrashCountsFollow()
         {
-            var k = CrashOfOfficerWithProfile();
+            // A crash k whose officer (unique user id k) has a profile in agency group k || 'G'.
+            var k = TestDatabase.NewKey();
+            TestDatabase.Exec(@"insert into cfgagencygroups(uniquekey, agencyaccronym, agencyori, agencyphone) values (@k || 'G', 'VCSO', 'FL0640000', '386-555-0100');
+                insert into cfgofficerprofiles(uniquekey, uniqueuserid, loginname, officername, officeridno, agencygroup) values (@k || 'O', @k, 'jsmith', 'JANE SMITH', 'B77', @k || 'G');
+                insert into trafficcrash(uniquekey, officeruniqueuserid) values (@k, @k);", new { k });
             var rms = RMSService.Create();
 
             var narrative = rms.CreateTrafficCrashNarrative(new CreateTrafficCrashNarrativeRequest { TrafficCrashUniqueFKey = k });
@@ -76,70 +59,82 @@ namespace SolmeTor.Tests
             Assert.Equal(new object[] { ResultType.Error, "Request was null." }, new object[] { nullRequest.Type, nullRequest.Message });
 
             var k = TestDatabase.NewKey();
-            Exec("insert into trafficcrash(uniquekey, officeruniqueuserid) values (@k, @k)", new { k });
+            TestDatabase.Exec("insert into trafficcrash(uniquekey, officeruniqueuserid) values (@k, @k)", new { k });
             var noProfile = rms.CreateTrafficCrashNarrative(new CreateTrafficCrashNarrativeRequest { TrafficCrashUniqueFKey = k });
             Assert.Equal(new object[] { ResultType.InputError, "The officer profile for the given traffic crash no longer exists." }, new object[] { noProfile.Type, noProfile.Message });
             Assert.Empty(rms.GetTrafficCrash(new GetTrafficCrashRequest { Id = k }).TrafficCrash.TrafficCrashNarratives);
         }
 
         [Fact]
-        public void ArrestAffidavitIsPostedAndFetchedBackAsPdfAndXml()
+        public void ArrestAffidavitIsPostedLoggedAndFetchedBackAsXmlAndPdf()
         {
             var k = TestDatabase.NewKey();
             var ori = RMSService.Setting("Icjis.Agencies").Split(',')[0];
-            Exec(@"insert into cfgagncy (org_abbrev, org, ori, uniquekey) values (@k, 'Volusia Sheriff', @ori, @k);
-                insert into empmast (perno, fname, lname, agency, empid, uniquekey) values (@k, 'JANE', 'SMITH', @k, 'B77', @k);", new { k, ori });
+            var chargeNum = k.GetHashCode() & 0x7fffffff;
+            TestDatabase.Exec(@"insert into cfgagncy (org_abbrev, org, ori, uniquekey) values (@k, 'Volusia Sheriff', @ori, @k);
+                insert into empmast (perno, fname, mname, lname, agency, empid, email, office_no, uniquekey) values (@k, 'JANE', 'Q', 'SMITH', @k, 'B77', 'js@example.org', '386-555-0199', @k);
+                insert into users (perno, username, uniquekey) values (@k, 'jsmith', @k);
+                insert into fss_afis (chargenum, fsn, fsdesc, acl, acd, uniquekey) values (@chargeNum, '316.193', 'DUI', 'M', 'S', @k);", new { k, ori, chargeNum });
             var arrest = new Arrest
             {
-                ARRESTNO = "2024" + k.Substring(0, 11), ARROFFPERNO = k, FNAME = "JOHN", LNAME = "DOE", DOB = new DateTime(1980, 5, 1), ArrestDateTime = DateTime.Now, ArrestReportPersonFKey = "P1",
-                ArrPer = new List<ARRPER> { new ARRPER { Id = "P1", CITY = "DELAND", STATE = "FL" } },
-                ArrAfss = new List<ARRAFSS> { new ARRAFSS { FSN = "812.014", FSDESC = "THEFT", ACL = "F" } }
+                ARRESTNO = "2024" + k.Substring(0, 11), ARROFFPERNO = k, FNAME = "JOHN", LNAME = "DOE", DOB = DateTime.Today.AddYears(-16), HEIGHT = "5-9",
+                ArrestDateTime = DateTime.Now, ArrestReportPersonFKey = "P1",
+                ArrPer = new List<ARRPER> { new ARRPER { Id = "P1", HOUSENU = "12", STREET = "MAIN ST", CITY = "DELAND", STATE = "FL", ZIP = "32720", PPhone = "(386) 555-0100" }, new ARRPER { Id = "P2", LNAME = "ROE", ARREST = true } },
+                ArrAfss = new List<ARRAFSS> { new ARRAFSS { CHARGENUM = chargeNum, COUNTS = 2 }, new ARRAFSS { FSN = "812.014", FSDESC = "THEFT", ACL = "F" } }
             };
             var rms = RMSService.Create();
 
             var posted = rms.PostArrestReport(new PostArrestReportRequest { Arrest = arrest, Export = ExportType.GalraLinChargingAffidavit, UniqueUserId = k });
             Assert.True(posted.Type == ResultType.Success && posted.TransmitSuccessful, posted.FullError);
+            Assert.Contains("Agency ORI: " + ori, posted.Info);
+            using (var db = SqlServerDialect.OpenDbConnection(TestDatabase.ConnectionString))
+            {
+                var log = db.Select<ArrESubmitLog>(l => l.ARRESTNO == arrest.ARRESTNO).Single();
+                Assert.Equal(new object[] { "CA", posted.DocumentID, "jsmith" }, new object[] { log.SubmissionType, log.ExternalDocNum, log.Username });
+                Assert.Equal(17, db.Select<ArrLog>(l => l.KEY1 == arrest.ARRESTNO).Single().EVENT);
+            }
+
+            var xml = rms.GetArrestReport(new GetArrestReportRequest { AgencyORI = ori, DocumentId = posted.DocumentID.ToString(), Import = ImportType.Fingerprint_Card });
+            var affidavit = ChargingAffidavitXml.Deserialize(xml.ArrestReprotXML).Arrest;
+            var subject = affidavit.ArrestSubject;
+            Assert.Equal(new[] { "DOE", "12 MAIN ST DELAND FL 32720", "386" }, new[] { subject.PersonName.PersonSurName[0].Value, subject.PersonResidence.LocationAddress[0].AddressFullText[0].Value, subject.ContactTelephoneNumber.TelephoneAreaCodeID[0].Value });
+            Assert.Equal(509m, subject.PersonHeightMeasure.Value);
+            Assert.True(subject.JuvenileIndicator.Value);
+            Assert.Equal(new[] { "316.193 DUI M 2", "812.014 THEFT F 1" }, affidavit.ArrestCharge.Select(c => c.ChargeStatuteCodeID.ID[0].Value + " " + c.ChargeDescriptionText.Value + " " + c.ChargeLevelText.Value + " " + c.ChargeCountQuantity.Value));
+            Assert.Equal(new[] { "JANE Q SMITH", "B77", "Volusia Sheriff", ori }, new[] { affidavit.ArrestOfficial.PersonName.PersonFullName.Value, affidavit.ArrestOfficial.EnforcementOfficialBadgeID.ID[0].Value, affidavit.ArrestAgency.OrganizationName.Value, affidavit.ArrestAgency.OrganizationORIID.ID[0].Value });
 
             var pdf = rms.GetArrestReport(new GetArrestReportRequest { AgencyORI = ori, DocumentId = posted.DocumentID.ToString(), Import = ImportType.GalraLinChargingAffidavitPDF });
             Assert.True(pdf.Type == ResultType.Success, pdf.FullError);
             Assert.StartsWith("%PDF", Encoding.ASCII.GetString(pdf.ArrestReportPDF));
-            var xml = rms.GetArrestReport(new GetArrestReportRequest { AgencyORI = ori, DocumentId = posted.DocumentID.ToString(), Import = ImportType.Fingerprint_Card });
-            Assert.Equal("DOE", SolmeTor.GalraLin.Models.ChargingAffidavitXml.Deserialize(xml.ArrestReprotXML).Arrest.ArrestSubject.PersonName.PersonSurName[0].Value);
+            Assert.Contains("PersonSurName: DOE", Encoding.ASCII.GetString(pdf.ArrestReportPDF));
+
+            // An agency ORI without ICJIS configuration sends nothing and fetches nothing.
+            var unsent = rms.PostArrestReport(new PostArrestReportRequest { Arrest = new Arrest { ARRESTNO = k, ARROFFPERNO = k + "X", OfficerAgencyORI = "XX" + k }, Export = ExportType.GalraLinChargingAffidavit, UniqueUserId = k });
+            Assert.Equal(new object[] { ResultType.Error, "Could not find arrest report's agency ORI in the web service's configuration.", false }, new object[] { unsent.Type, unsent.Message, unsent.TransmitSuccessful });
+            var unfetched = rms.GetArrestReport(new GetArrestReportRequest { AgencyORI = "XX" + k, DocumentId = "1", Import = ImportType.GalraLinChargingAffidavitPDF });
+            Assert.Equal(ResultType.Error, unfetched.Type);
+            Assert.Null(unfetched.ArrestReportPDF);
         }
 
         [Fact]
-        public void ReportsOfALinkViewCommandNamingAReportFileRenderAsPdfAndOverHttpAsText()
+        public void ReportsOfALinkViewCommandNamingAReportFileRenderAsPdfAndText()
         {
             var k = TestDatabase.NewKey();
-            Exec("insert into cfglinkviewcommand(uniquekey, enabled, defaultcommand, filename) values (@k, true, false, 'TrafficCrash')", new { k });
+            TestDatabase.Exec("insert into cfglinkviewcommand(uniquekey, enabled, defaultcommand, filename) values (@k, true, false, 'TrafficCrash'), (@k || 'M', true, false, 'Missing')", new { k });
             var parameters = new Dictionary<string, object> { { "Unique Identifier", "C42" }, { "Copies", 2 } };
+            var rms = RMSService.Create();
 
-            var pdf = RMSService.Create().GetPDFReport(new GetPDFReportRequest { CfgLinkViewCommandId = k, Parameters = parameters });
+            var pdf = rms.GetPDFReport(new GetPDFReportRequest { CfgLinkViewCommandId = k, Parameters = parameters });
             Assert.True(pdf.Type == ResultType.Success, pdf.FullError);
             var pdfText = Encoding.ASCII.GetString(pdf.Report);
             Assert.StartsWith("%PDF-", pdfText);
             Assert.Contains("(UniqueKey: C42) Tj", pdfText);
+            var text = rms.GetTextReport(new GetTextReportRequest { CfgLinkViewCommandId = k, Parameters = parameters });
+            Assert.Equal(new object[] { ResultType.Success, "TrafficCrash.rpt\nUniqueKey: C42\nCopies: 2" }, new object[] { text.Type, text.Report });
 
-            var free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            var url = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
-            free.Stop();
-            var host = new JsonHost(url).Serve(RMSService.Create);
-            host.Start();
-            new Thread(host.Run) { IsBackground = true }.Start();
-            try
-            {
-                using (var web = new WebClient())
-                {
-                    var text = (Dictionary<string, object>)new JavaScriptSerializer().DeserializeObject(web.UploadString(url + "json/reply/GetTextReportRequest",
-                        "{\"CfgLinkViewCommandId\":\"" + k + "\",\"Parameters\":{\"Unique Identifier\":\"C42\",\"Copies\":2}}"));
-                    Assert.Equal(new object[] { (int)ResultType.Success, "TrafficCrash.rpt\nUniqueKey: C42\nCopies: 2" }, new[] { text["Type"], text["Report"] });
-                }
-            }
-            finally
-            {
-                host.Stop();
-            }
+            // A report file that is not there gives no report: an error.
+            var missing = rms.GetPDFReport(new GetPDFReportRequest { CfgLinkViewCommandId = k + "M" });
+            Assert.Equal(new object[] { ResultType.Error, "The report could not be created." }, new object[] { missing.Type, missing.Message });
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
-using SolmeTor.Core.DataSources;
+using Dapper;
+using ServiceStack.OrmLite;
 
 namespace SolmeTor.Tests
 {
@@ -9,9 +10,10 @@ namespace SolmeTor.Tests
         public static readonly string ConnectionString = Environment.GetEnvironmentVariable("SOLMETOR_DB")
             ?? "Host=127.0.0.1;Port=5432;Username=solmetor;Password=solmetor;Database=solmetor";
 
-        public static ORMLiteLocation Location
+        public static void Exec(string sql, object args)
         {
-            get { return new ORMLiteLocation(ConnectionString, ORMLiteDBType.SqlServer2008); }
+            using (var db = SqlServerDialect.OpenDbConnection(ConnectionString))
+                db.Execute(sql, args);
         }
 
         public static string NewKey()

@@ -27,7 +27,7 @@ namespace SolmeTor.Tests
         static string OfficerWithCrashNumber()
         {
             var k = TestDatabase.NewKey();
-            Sql<int>(@"insert into cfgofficerprofiles(uniquekey, uniqueuserid, loginname, officername, agencygroup) values (@k || 'O', @k, @k, 'JANE SMITH', @k || 'G');
+            TestDatabase.Exec(@"insert into cfgofficerprofiles(uniquekey, uniqueuserid, loginname, officername, agencygroup) values (@k || 'O', @k, @k, 'JANE SMITH', @k || 'G');
                 insert into cfgissuednumbers(uniquekey, number, ntnumbertype, numberstatus, issuedtouniqueuserid) values (@k || 'N', @k, 7, 1, @k);", new { k });
             return k;
         }
@@ -70,13 +70,19 @@ namespace SolmeTor.Tests
             Ok(byOfficer);
             Assert.Equal(new[] { crash.Id, crash.Id }, byOfficer.TrafficCrashes.Concat(byPlate.TrafficCrashes).Select(c => c.Id));
             Assert.Empty(otherSupplement.TrafficCrashes);
+
+            // The crash has no occurrence date: it passes a date range only with NoDateAllowed.
+            var range = new GetTrafficCrashesRequest { CaseIdentifier = k, DateSearchType = DateFieldType.CrashOccurredDate, StartDate = new DateTime(2020, 1, 1), EndDate = DateTime.Today };
+            Assert.Empty(rms.GetTrafficCrashes(range).TrafficCrashes);
+            range.NoDateAllowed = true;
+            Assert.Equal(crash.Id, rms.GetTrafficCrashes(range).TrafficCrashes.Single().Id);
         }
 
         [Fact]
         public void VehiclesAreRenumberedAndTheirOccupantsFollowAndAreCounted()
         {
             var k = TestDatabase.NewKey();
-            Sql<int>(@"insert into trafficcrash(uniquekey) values (@k);
+            TestDatabase.Exec(@"insert into trafficcrash(uniquekey) values (@k);
                 insert into cfgtrafficcrashlookupdefinitions(uniquekey, columnname, columncode, columnclass) values (@k, 'InjuryStatusTypeFatalInjured', @k, 'Injury');", new { k });
             var rms = RMSService.Create();
             var v1 = rms.CreateTrafficCrashVehicle(new CreateTrafficCrashVehicleRequest { TrafficCrashUniqueFKey = k });
@@ -121,7 +127,7 @@ namespace SolmeTor.Tests
         public void BusinessAndDiagramAreAddedReadAndDeleted()
         {
             var k = TestDatabase.NewKey();
-            Sql<int>("insert into trafficcrash(uniquekey) values (@k)", new { k });
+            TestDatabase.Exec("insert into trafficcrash(uniquekey) values (@k)", new { k });
             var rms = RMSService.Create();
             var business = rms.CreateTrafficCrashBusiness(new CreateTrafficCrashBusinessRequest { TrafficCrashUniqueFKey = k });
             var diagram = new TrafficCrashDiagram { TrafficCrashUniqueFKey = k, DiagramDescription = "Two cars at the light", DiagramJPG = new byte[] { 1, 2, 3 } };
@@ -150,7 +156,7 @@ namespace SolmeTor.Tests
             Ok(rms.CreateTrafficCrashPerson(new CreateTrafficCrashPersonRequest { TrafficCrashUniqueFKey = crash.Id, TrafficCrashVehicleUniqueFKey = vehicle.Id, TrafficCrashVehicleUnitNo = "V01" }));
             // The crash application (number type 7) allows supplements of reports in status s.
             var s = new Random().Next(10000, 30000);
-            Sql<int>(@"insert into cfgmobileformsapplications(uniquekey, ntnumbertype) values (@k, 7);
+            TestDatabase.Exec(@"insert into cfgmobileformsapplications(uniquekey, ntnumbertype) values (@k, 7);
                 insert into cfgmobileformsapplicationssupplementstatus(uniquekey, cfgmobileformsapplicationsfkey, reportstatus) values (@k, @k, @s);
                 insert into cfgstatusnames(uniquekey, id, status) values (@k, @s, 'Supplement allowed');", new { k, s });
             Func<string, int?, bool> canCreate = (number, status) => rms.GetCanCreateSupplement(new GetCanCreateSupplementRequest { CaseIdentifier = k, SupplementNumber = number, ReportStatus = status }).CanCreateSupplement;

@@ -28,12 +28,6 @@ namespace SolmeTor.Tests
             get { return Services.CreateUCRWebService(name => TestDatabase.ConnectionString); }
         }
 
-        static void Exec(string sql, object args)
-        {
-            using (var db = SqlServerDialect.OpenDbConnection(TestDatabase.ConnectionString))
-                db.Execute(sql, args);
-        }
-
         static CreateSubmissionRequest January(string k, string perNo)
         {
             return new CreateSubmissionRequest { AgencyMasterKey = k, County = k, CreationUserPerNo = perNo, DateRangeStart = new DateTime(2020, 1, 1), DateRangeEnd = new DateTime(2020, 1, 31) };
@@ -49,7 +43,7 @@ namespace SolmeTor.Tests
         {
             var k = TestDatabase.NewKey();
             // In range: I (reportable: it has a crime code) and X (no crime code); Y is reportable but out of range.
-            Exec(@"insert into cfgagencymaster(uniquekey) values (@k);
+            TestDatabase.Exec(@"insert into cfgagencymaster(uniquekey) values (@k);
                 insert into cfgagencygroups(uniquekey, agencymaster) values (@k || 'G', @k);
                 insert into incidentreport(uniquekey, officeragencygroup, reportdatetime) values (@k || 'I', @k || 'G', '2020-01-10'), (@k || 'X', @k || 'G', '2020-01-11'), (@k || 'Y', @k || 'G', '2020-03-01');
                 insert into incidentreportcharges(uniquekey, permanentkey, incidentreportuniquefkey) values (@k || 'IC', @k || 'ICP', @k || 'I');
@@ -80,6 +74,9 @@ namespace SolmeTor.Tests
                 Assert.Equal(k + "I", Assert.Single(failures.IncidentRuleFailures).ReportKey);
                 Assert.Equal(k + "C", Assert.Single(failures.ChargeRuleFailures).ReportKey);
                 Assert.Equal(k, failures.ChargeRuleFailures[0].MessageToUser);
+                // The filters are ANDed: the charge report's key leaves no incident failure of the submission.
+                var ofCharge = Ucr.GetRuleFailures(new GetEditRuleFailuresRequest { EditRuleFailureQueryParameters = new EditRuleFailureQueryParams { SubmissionKey = key, ReportKey = k + "C" } }).RuleFailures;
+                Assert.Equal(new[] { 0, 1 }, new[] { ofCharge.IncidentRuleFailures.Count, ofCharge.ChargeRuleFailures.Count });
 
                 var files = Ucr.GetSubmissionDownloads(new GetSubmissionDownloadsRequest { SubmissionUniqueKey = key }).Files;
                 Assert.Equal(new[] { "FloridaUCRArrestSummaryReport.txt", "FloridaUCROffenseSummaryReport.txt" }, files.Select(f => f.FileName).OrderBy(n => n));
@@ -93,7 +90,7 @@ namespace SolmeTor.Tests
             }
             finally
             {
-                Exec("delete from cfgvalidationrules where uniquekey in (@a, @b)", new { a = k + "R1", b = k + "R2" });
+                TestDatabase.Exec("delete from cfgvalidationrules where uniquekey in (@a, @b)", new { a = k + "R1", b = k + "R2" });
             }
         }
 
@@ -101,7 +98,7 @@ namespace SolmeTor.Tests
         public void SubmissionIsCompletedByItsUserAndDeleted()
         {
             var k = TestDatabase.NewKey();
-            Exec("insert into empmast(uniquekey, perno, fname, lname) values (@a, @a, 'Ann', 'Lee'), (@b, @b, 'Bo', 'Ray')", new { a = k + "A", b = k + "B" });
+            TestDatabase.Exec("insert into empmast(uniquekey, perno, fname, lname) values (@a, @a, 'Ann', 'Lee'), (@b, @b, 'Bo', 'Ray')", new { a = k + "A", b = k + "B" });
             var key = Ucr.CreateSubmission(January(k, k + "A")).NewSubmissionUniqueKey;
 
             Assert.Equal(ResultType.Success, Ucr.CompleteSubmission(new CompleteSubmissionRequest { SubmissionUniqueKey = key, SubmissionUserPerNo = k + "B" }).Type);
@@ -126,7 +123,7 @@ namespace SolmeTor.Tests
         public void UserPermissionsGiveTheUCRRunEditAndSubmitChecks()
         {
             var k = TestDatabase.NewKey();
-            Exec(@"insert into accessv4(uniquekey, perno, suite, module, section, level) values (@k || '1', @k || 'R', 'RMS', 'UCR', 'UCR_AARUN', 'LA'),
+            TestDatabase.Exec(@"insert into accessv4(uniquekey, perno, suite, module, section, level) values (@k || '1', @k || 'R', 'RMS', 'UCR', 'UCR_AARUN', 'LA'),
                 (@k || '2', @k || 'S', 'RMS', 'UCR', 'UCR_AARUN', 'FA'), (@k || '3', @k || 'S', 'RMS', 'UCR', 'UCR_AASUB', 'FA')", new { k });
             Func<string, bool[]> checks = perNo =>
             {

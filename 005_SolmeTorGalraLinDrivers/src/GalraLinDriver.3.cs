@@ -138,7 +138,7 @@ namespace SolmeTor.GalraLin.Drivers
 
         private string ChoiceText(int? choiceID)
         {
-            var choice = choiceID.HasValue ? GetCFGCoice(choiceID) : null;
+            var choice = GetCFGCoice(choiceID);
             return choice == null ? null : choice.LongDescr;
         }
 

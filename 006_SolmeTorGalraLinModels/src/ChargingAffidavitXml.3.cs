@@ -47,10 +47,7 @@ namespace SolmeTor.GalraLin.Models {
     }
 
     [Serializable, XmlType(AnonymousType = true, Namespace = "http://www.justice.example/Arrest"), DataContract(Name = "ChargingAffidavitXmlArrestArrestReadRightsOfficial", Namespace = "http://www.justice.example/Arrest")]
-    public class ChargingAffidavitXmlArrestArrestReadRightsOfficial {
-        [XmlElement(Namespace = "http://www.it.ojp.gov/jxdm/3.0.2", IsNullable = true), DataMember] public PersonNameType PersonName { get; set; } = new PersonNameType();
-        [XmlElement(Namespace = "http://www.it.ojp.gov/jxdm/3.0.2", IsNullable = true), DataMember] public IDType EnforcementOfficialBadgeID { get; set; } = new IDType();
-    }
+    public class ChargingAffidavitXmlArrestArrestReadRightsOfficial { }
 
     [Serializable, XmlType(AnonymousType = true, Namespace = "http://www.justice.example/Arrest"), DataContract(Name = "ChargingAffidavitXmlArrestBooking", Namespace = "http://www.justice.example/Arrest")]
     public class ChargingAffidavitXmlArrestBooking {
@@ -75,16 +72,10 @@ namespace SolmeTor.GalraLin.Models {
     }
 
     [Serializable, XmlType(AnonymousType = true, Namespace = "http://www.justice.example/Arrest"), DataContract(Name = "ChargingAffidavitXmlWitnessSubject", Namespace = "http://www.justice.example/Arrest")]
-    public class ChargingAffidavitXmlWitnessSubject {
-        [XmlElement(Namespace = "http://www.it.ojp.gov/jxdm/3.0.2", IsNullable = true), DataMember] public PersonNameType PersonName { get; set; } = new PersonNameType();
-        [XmlElement(Namespace = "http://www.it.ojp.gov/jxdm/3.0.2", IsNullable = true), DataMember] public LocationType PersonResidence { get; set; } = new LocationType();
-        [XmlElement(Namespace = "http://www.it.ojp.gov/jxdm/3.0.2", IsNullable = true), DataMember] public TelephoneNumberType ContactTelephoneNumber { get; set; } = new TelephoneNumberType();
-    }
+    public class ChargingAffidavitXmlWitnessSubject { }
 
     [Serializable, XmlType(AnonymousType = true, Namespace = "http://www.justice.example/Arrest"), DataContract(Name = "ChargingAffidavitXmlArrestVehicleLocation", Namespace = "http://www.justice.example/Arrest")]
-    public class ChargingAffidavitXmlArrestVehicleLocation {
-        [XmlElement(Namespace = "http://www.it.ojp.gov/jxdm/3.0.2", IsNullable = true), DataMember] public TextType LocationDescriptionText { get; set; } = new TextType();
-    }
+    public class ChargingAffidavitXmlArrestVehicleLocation { }
 
     [Serializable, XmlType(AnonymousType = true, Namespace = "http://www.justice.example/Arrest"), DataContract(Name = "ChargingAffidavitXmlArrestAggravators", Namespace = "http://www.justice.example/Arrest")]
     public class ChargingAffidavitXmlArrestAggravators {
@@ -109,17 +100,10 @@ namespace SolmeTor.GalraLin.Models {
     }
 
     [Serializable, XmlType(AnonymousType = true, Namespace = "http://www.justice.example/Arrest"), DataContract(Name = "ChargingAffidavitXmlOriginalAgency", Namespace = "http://www.justice.example/Arrest")]
-    public class ChargingAffidavitXmlOriginalAgency {
-        [XmlElement(Namespace = "http://www.it.ojp.gov/jxdm/3.0.2", IsNullable = true), DataMember] public TextType OrganizationName { get; set; } = new TextType();
-        [XmlElement(Namespace = "http://www.it.ojp.gov/jxdm/3.0.2", IsNullable = true), DataMember] public IDType OrganizationORIID { get; set; } = new IDType();
-        [DataMember] public IDType AgencyRecordID { get; set; } = new IDType();
-    }
+    public class ChargingAffidavitXmlOriginalAgency { }
 
     [Serializable, XmlType(AnonymousType = true, Namespace = "http://www.justice.example/Arrest"), DataContract(Name = "ChargingAffidavitXmlProbation", Namespace = "http://www.justice.example/Arrest")]
-    public class ChargingAffidavitXmlProbation {
-        [DataMember] public boolean ProbationIndicator { get; set; } = new boolean();
-        [DataMember] public TextType ProbationDescriptionText { get; set; } = new TextType();
-    }
+    public class ChargingAffidavitXmlProbation { }
 }
 
 #pragma warning restore 1591

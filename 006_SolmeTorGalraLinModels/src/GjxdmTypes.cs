@@ -10,10 +10,7 @@ namespace SolmeTor.GalraLin.Models {
     // code-list proxies (XmlText Value), and the structured types with only the members in use.
 
     [Serializable, XmlType(Namespace = "http://www.it.ojp.gov/jxdm/3.0.2"), DataContract(Name = "SuperType", Namespace = "http://www.it.ojp.gov/jxdm/3.0.2")]
-    public class SuperType {
-        [XmlAttribute(DataType = "ID"), DataMember] public string id { get; set; }
-        [XmlAttribute(DataType = "IDREFS"), DataMember] public string metadata { get; set; }
-    }
+    public class SuperType { }
 
     [Serializable, XmlType(TypeName = "string", Namespace = "http://www.it.ojp.gov/jxdm/3.0.2/proxy/xsd/1.0"), DataContract(Name = "string", Namespace = "http://www.it.ojp.gov/jxdm/3.0.2")]
     public class @string {
@@ -49,7 +46,6 @@ namespace SolmeTor.GalraLin.Models {
     [Serializable, XmlType(Namespace = "http://www.it.ojp.gov/jxdm/3.0.2"), DataContract(Name = "IDType", Namespace = "http://www.it.ojp.gov/jxdm/3.0.2")]
     public class IDType : SuperType {
         [XmlElement("ID", IsNullable = true), DataMember] public List<@string> ID { get; set; } = new List<@string>();
-        [XmlElement("IDTypeText", IsNullable = true), DataMember] public List<TextType> IDTypeText { get; set; } = new List<TextType>();
         [XmlElement("IDJurisdictionText", IsNullable = true), DataMember] public List<TextType> IDJurisdictionText { get; set; } = new List<TextType>();
     }
 
@@ -63,39 +59,22 @@ namespace SolmeTor.GalraLin.Models {
     }
 
     [Serializable, XmlType(Namespace = "http://www.it.ojp.gov/jxdm/3.0.2"), DataContract(Name = "StreetType", Namespace = "http://www.it.ojp.gov/jxdm/3.0.2")]
-    public class StreetType : SuperType {
-        [XmlElement("StreetFullText", IsNullable = true), DataMember] public List<TextType> StreetFullText { get; set; } = new List<TextType>();
-        [XmlElement("StreetNumberText", IsNullable = true), DataMember] public List<TextType> StreetNumberText { get; set; } = new List<TextType>();
-        [XmlElement("StreetPredirectionalText", IsNullable = true), DataMember] public List<TextType> StreetPredirectionalText { get; set; } = new List<TextType>();
-        [XmlElement("StreetName", IsNullable = true), DataMember] public List<TextType> StreetName { get; set; } = new List<TextType>();
-    }
+    public class StreetType : SuperType { }
 
     [Serializable, XmlType(Namespace = "http://www.it.ojp.gov/jxdm/3.0.2"), DataContract(Name = "BuildingType", Namespace = "http://www.it.ojp.gov/jxdm/3.0.2")]
-    public class BuildingType : SuperType {
-        [XmlElement("BuildingName", IsNullable = true), DataMember] public List<TextType> BuildingName { get; set; } = new List<TextType>();
-    }
+    public class BuildingType : SuperType { }
 
     [Serializable, XmlType(Namespace = "http://www.it.ojp.gov/jxdm/3.0.2"), DataContract(Name = "AddressComponentType", Namespace = "http://www.it.ojp.gov/jxdm/3.0.2")]
-    public class AddressComponentType : SuperType {
-        [XmlElement("AddressComponentDescriptionText", IsNullable = true), DataMember] public List<TextType> AddressComponentDescriptionText { get; set; } = new List<TextType>();
-        [XmlElement("AddressComponentText", IsNullable = true), DataMember] public List<TextType> AddressComponentText { get; set; } = new List<TextType>();
-    }
+    public class AddressComponentType : SuperType { }
 
     [Serializable, XmlType(Namespace = "http://www.it.ojp.gov/jxdm/3.0.2"), DataContract(Name = "OrganizationType", Namespace = "http://www.it.ojp.gov/jxdm/3.0.2")]
-    public class OrganizationType : SuperType {
-        [XmlElement("OrganizationName", IsNullable = true), DataMember] public List<TextType> OrganizationName { get; set; } = new List<TextType>();
-        [XmlElement("OrganizationORIID", IsNullable = true), DataMember] public List<IDType> OrganizationORIID { get; set; } = new List<IDType>();
-    }
+    public class OrganizationType : SuperType { }
 
     [Serializable, XmlType(Namespace = "http://www.it.ojp.gov/jxdm/3.0.2"), DataContract(Name = "MilitarySummaryType", Namespace = "http://www.it.ojp.gov/jxdm/3.0.2")]
-    public class MilitarySummaryType : SuperType {
-        [XmlElement("MilitaryBranchName", IsNullable = true), DataMember] public List<TextType> MilitaryBranchName { get; set; } = new List<TextType>();
-    }
+    public class MilitarySummaryType : SuperType { }
 
     [Serializable, XmlType(Namespace = "http://www.it.ojp.gov/jxdm/3.0.2"), DataContract(Name = "CapabilityType", Namespace = "http://www.it.ojp.gov/jxdm/3.0.2")]
-    public class CapabilityType : SuperType {
-        [XmlElement("CapabilityDescriptionText", IsNullable = true), DataMember] public List<TextType> CapabilityDescriptionText { get; set; } = new List<TextType>();
-    }
+    public class CapabilityType : SuperType { }
 
     // Code-list proxies, shaped like EthnicityCodeType/LanguageCodeType; xsd.exe's "1" suffix
     // tells apart two proxies of one name from different code lists.

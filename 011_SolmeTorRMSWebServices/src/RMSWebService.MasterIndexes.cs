@@ -30,17 +30,9 @@ namespace SolmeTor.RMS.WebServices
                 (ds, result) => result.Product = ds.GetMNICfgLinkViewProduct(request.CfgLinkViewId, request.MNINo, request.PerNo));
         }
 
-        /// <summary>
-        /// UpToDate is true when the caller's Version is current; Config is then left empty.
-        /// </summary>
         public GetMNIIdTypeConfigResult GetMNIIdTypeConfig(GetMNIIdTypeConfigRequest request)
         {
-            return CallDataSource<GetMNIIdTypeConfigResult>(request, "GetMNIIdTypeConfig", (ds, result) =>
-            {
-                MNIIdTypeConfig config;
-                result.UpToDate = ds.HasUpdatedConfig<MNIIdTypeConfig, MNIIdType>(request.Version, out config);
-                result.Config = config;
-            });
+            return GetConfig<GetMNIIdTypeConfigResult, MNIIdTypeConfig, MNIIdType>(request, () => request.Version, (r, c, u) => { r.Config = c; r.UpToDate = u; });
         }
 
         #endregion MNI

@@ -19,8 +19,7 @@ namespace SolmeTor.RMS.WebServices
 
         public GetCfgOfficerProfilesResult GetCfgOfficerProfilesByUniqueUserId(GetCfgOfficerProfilesByUniqueUserIdRequest request)
         {
-            return CallDataSource<GetCfgOfficerProfilesResult>(request, "GetCfgOfficerProfilesByUniqueUserId",
-                (ds, result) => result.CfgOfficerProfiles = ds.GetCfgOfficerProfiles(request.UniqueUserId, request.SearchType, "UniqueUserID"));
+            return GetCfgOfficerProfiles(request, () => request.UniqueUserId, () => request.SearchType, "UniqueUserID");
         }
 
         public GetCfgOfficerProfilesResult GetCfgOfficerProfilesByFirstName(GetCfgOfficerProfilesByFirstNameRequest request)
@@ -153,17 +152,9 @@ namespace SolmeTor.RMS.WebServices
             return CallDataSource<PostCfgAgencyMasterResult>(request, "PostCfgAgencyMaster", (ds, result) => ds.SaveModel<CfgAgencyMaster, Thing>(request.CfgAgencyMaster));
         }
 
-        /// <summary>
-        /// UpToDate is true when VersionNumber is the current version; the config is then left null.
-        /// </summary>
         public GetCfgAgencyGroupsConfigResult GetCfgAgencyGroupsConfig(GetCfgAgencyGroupsConfigRequest request)
         {
-            return CallDataSource<GetCfgAgencyGroupsConfigResult>(request, "GetCfgAgencyGroupsConfig", (ds, result) =>
-            {
-                CfgAgencyGroupsConfig config;
-                result.UpToDate = ds.HasUpdatedConfig<CfgAgencyGroupsConfig, CfgAgencyGroup>(request.VersionNumber, out config);
-                result.CfgAgencyGroupsConfig = config;
-            });
+            return GetConfig<GetCfgAgencyGroupsConfigResult, CfgAgencyGroupsConfig, CfgAgencyGroup>(request, () => request.VersionNumber, (r, c, u) => { r.CfgAgencyGroupsConfig = c; r.UpToDate = u; });
         }
 
         #endregion Officers and Agency Groups

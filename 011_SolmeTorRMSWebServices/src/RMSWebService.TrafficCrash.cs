@@ -469,45 +469,6 @@ namespace SolmeTor.RMS.WebServices
             return true;
         }
 
-        /// <summary>
-        /// The common frame of the endpoints: configuration and null request checks, a data source
-        /// connected for this call only, and any exception turned into an Error result.
-        /// </summary>
-        private TResult CallDataSource<TResult>(object request, string operation, Action<TDataSource, TResult> call)
-            where TResult : IResult, new()
-        {
-            var result = new TResult();
-            if (ReturnConfigurationError(result))
-                return result;
-
-            if (request == null)
-            {
-                result.Type = ResultType.Error;
-                result.Message = "Request was null.";
-                return result;
-            }
-
-            try
-            {
-                using (var ds = new TDataSource())
-                {
-                    ds.Connect(DataSourceLocation);
-                    result.Type = ResultType.Success;
-                    call(ds, result);
-                }
-            }
-            catch (Exception exception)
-            {
-                result.Message = exception.Message;
-                result.FullError = exception.ToString();
-                result.Type = ResultType.Error;
-
-                AddTraceInfo(System.Diagnostics.TraceLevel.Error, operation, exception);
-            }
-
-            return result;
-        }
-
         #endregion Traffic Crash Sub Record Support Functions
     }
 }

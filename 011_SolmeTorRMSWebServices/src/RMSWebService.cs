@@ -224,8 +224,8 @@ namespace SolmeTor.RMS.WebServices
 
             try
             {
-                // The export type picks the affidavit type: initial arrest maps to the
-                // initial-arrest affidavit, and the probable cause declaration maps to probable
+                // The export type picks the affidavit type: the charging affidavit maps to the
+                // initial-arrest affidavit, and the warrant arrest affidavit maps to probable
                 // cause.
                 if (request.Export == ExportType.GalraLinChargingAffidavit || request.Export == ExportType.GalraLinWarrantArrestAffidavit)
                 {
@@ -837,6 +837,45 @@ namespace SolmeTor.RMS.WebServices
             }
             
             return false;
+        }
+
+        /// <summary>
+        /// The common frame of the endpoints: configuration and null request checks, a data source
+        /// connected for this call only, and any exception turned into an Error result.
+        /// </summary>
+        private TResult CallDataSource<TResult>(object request, string operation, Action<TDataSource, TResult> call)
+            where TResult : IResult, new()
+        {
+            var result = new TResult();
+            if (ReturnConfigurationError(result))
+                return result;
+
+            if (request == null)
+            {
+                result.Type = ResultType.Error;
+                result.Message = "Request was null.";
+                return result;
+            }
+
+            try
+            {
+                using (var ds = new TDataSource())
+                {
+                    ds.Connect(DataSourceLocation);
+                    result.Type = ResultType.Success;
+                    call(ds, result);
+                }
+            }
+            catch (Exception exception)
+            {
+                result.Message = exception.Message;
+                result.FullError = exception.ToString();
+                result.Type = ResultType.Error;
+
+                AddTraceInfo(System.Diagnostics.TraceLevel.Error, operation, exception);
+            }
+
+            return result;
         }
 
         protected virtual bool ConfigurationError { get; set; }

@@ -5,10 +5,6 @@ namespace SolmeTor.Core.WebServices
     /// <summary>Base of the web services: tracing of what a call did or where it failed.</summary>
     public abstract class AbstractWebService
     {
-        protected AbstractWebService()
-        {
-        }
-
         /// <summary>Writes the message, and the detail when there is one, to the trace listeners at that level.</summary>
         public static void AddTraceInfo(TraceLevel level, string message, object detail = null)
         {

@@ -99,17 +99,15 @@ class Handler(BaseHTTPRequestHandler):
         try:
             result = OPERATIONS[name](ori, lambda n: call.findtext(f"{{{NS}}}{n}"))
             body, code = f'<{name}Response xmlns="{NS}"><{name}Result>{escape(result)}</{name}Result></{name}Response>', 200
-        except (KeyError, LookupError, ValueError) as e:
+        except (LookupError, ValueError) as e:
             body, code = f"<soap:Fault><faultcode>soap:Client</faultcode><faultstring>{escape(str(e))}</faultstring></soap:Fault>", 500
         self.reply(code, f'<?xml version="1.0" encoding="utf-8"?><soap:Envelope xmlns:soap="{SOAP}"><soap:Body>{body}</soap:Body></soap:Envelope>')
 
 
 if __name__ == "__main__":
     port = int(sys.argv[1] if len(sys.argv) > 1 else os.environ.get("ICJIS_PORT", "8443"))
-    here = os.path.dirname(os.path.abspath(__file__))
     context = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
-    context.load_cert_chain(os.environ.get("ICJIS_CERT", os.path.join(here, "cert", "icjis.crt")),
-                            os.environ.get("ICJIS_KEY", os.path.join(here, "cert", "icjis.key")))
+    context.load_cert_chain(os.environ["ICJIS_CERT"], os.environ["ICJIS_KEY"])
     server = ThreadingHTTPServer(("127.0.0.1", port), Handler)
     server.socket = context.wrap_socket(server.socket, server_side=True)
     server.serve_forever()

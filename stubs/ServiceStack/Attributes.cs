@@ -29,10 +29,7 @@ namespace ServiceStack.DataAnnotations
     {
         public ReferencesAttribute(Type type)
         {
-            Type = type;
         }
-
-        public Type Type { get; set; }
     }
 }
 

@@ -41,7 +41,7 @@ namespace SolmeTor.RMS.DataSources
         private List<Report> GetBasicOffenses(IEnumerable<string> offenseIds)
         {
             return offenseIds.Select(id => OffenseLocation.Select<SolmeTor.RMS.Models.Offense>(o => o.Id == id).FirstOrDefault())
-                .Where(offense => offense != null).Select(offense => offense.ConvertToReport()).ToList();
+                .Where(offense => offense != null).Select(offense => Offense_Report.ConvertToReport(offense)).ToList();
         }
 
         public IEnumerable<Report> GetBasicTrafficWarningsForPeople(string[] MNINumbers)

@@ -5,15 +5,9 @@ namespace SolmeTor.Core.Drivers.WebServices
     {
     }
 
-    /// <summary>
-    /// Base of drivers that hold no open connection between calls: Connect only keeps the location
-    /// (and the application instance) that later calls work against.
-    /// </summary>
+    /// <summary>Base of drivers that hold no open connection between calls; a driver's own Connect keeps what it needs.</summary>
     public abstract class AbstractDisconnectedWebServiceDriver<TLocation>
     {
-        protected TLocation ConnectedLocation { get; private set; }
-        protected ApplicationInstance AppInstance { get; private set; }
-
         public void Connect(TLocation location)
         {
             Connect(location, null);
@@ -21,8 +15,6 @@ namespace SolmeTor.Core.Drivers.WebServices
 
         public virtual void Connect(TLocation location, ApplicationInstance appInstance)
         {
-            ConnectedLocation = location;
-            AppInstance = appInstance;
         }
     }
 }

@@ -46,12 +46,10 @@ namespace ServiceStack.OrmLite
         /// <summary>A whole SELECT statement, or a filter for the model's table; {n} are filled with the arguments as SQL values.</summary>
         public static List<T> Select<T>(this IDbConnection connection, string sqlFilter, params object[] filterParams)
         {
-            var dialect = Dialect(connection);
-            var model = Model<T>();
-            var sql = dialect.Format(sqlFilter, filterParams).Trim();
+            var sql = Dialect(connection).Format(sqlFilter, filterParams).Trim();
             if (!sql.StartsWith("SELECT ", StringComparison.OrdinalIgnoreCase))
-                sql = dialect.SelectStatement(model, sql.StartsWith("WHERE ", StringComparison.OrdinalIgnoreCase) ? sql : "WHERE " + sql);
-            return SqlMapper.Query<T>(connection, dialect.Rewrite(sql)).ToList();
+                sql = Dialect(connection).SelectStatement(Model<T>(), "WHERE " + sql);
+            return connection.SqlList<T>(sql);
         }
 
         public static List<T> SqlList<T>(this IDbConnection connection, string sql, object anonType = null)

@@ -151,22 +151,11 @@ namespace ServiceStack.OrmLite
             switch (call.Method.Name)
             {
                 case "ToUpper":
-                case "ToUpperInvariant":
                     return new Part { Sql = "upper(" + target.Sql + ")" };
-                case "ToLower":
-                case "ToLowerInvariant":
-                    return new Part { Sql = "lower(" + target.Sql + ")" };
-                case "Trim":
-                    return new Part { Sql = "rtrim(ltrim(" + target.Sql + "))" };
-                case "Equals":
-                    return new Part { Sql = target.Sql + " = " + Sql(Visit(call.Arguments[0])) };
                 case "StartsWith":
-                case "EndsWith":
                 case "Contains":
-                    var value = Visit(call.Arguments[0]);
-                    var text = value.IsValue ? (string)value.Value : null;
-                    var pattern = call.Method.Name == "StartsWith" ? text + "%" : call.Method.Name == "EndsWith" ? "%" + text : "%" + text + "%";
-                    return new Part { Sql = target.Sql + " LIKE " + Parameter(pattern) };
+                    var text = (string)Visit(call.Arguments[0]).Value;
+                    return new Part { Sql = target.Sql + " LIKE " + Parameter(call.Method.Name == "StartsWith" ? text + "%" : "%" + text + "%") };
             }
             throw new NotSupportedException("Method not supported in a predicate: " + call.Method.Name);
         }

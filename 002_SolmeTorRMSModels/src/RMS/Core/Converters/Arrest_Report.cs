@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using SolmeTor.Core.Models;
 using SolmeTor.RMS.Models;
+using SolmeTor.Core.Services;
 using ServiceStack.OrmLite;
 using SolmeTor.Core.Enums;
 using SolmeTor.Core;

@@ -9,13 +9,13 @@ namespace RMS.Core.Converters
     /// Flattens a boating citation into a Report carrying one cited person, one business, one
     /// vessel and one companion report.
     /// </summary>
-    public static class BoatingCitation_Report
+    public class BoatingCitation_Report
     {
         /// <summary>
         /// Each list always holds exactly one entry, built even when the citation's source fields
         /// are empty.
         /// </summary>
-        public static Report ConvertToReport(this BoatingCitation citation)
+        public static Report ConvertToReport(BoatingCitation citation)
         {
             Report citationReport = new Report()
             {

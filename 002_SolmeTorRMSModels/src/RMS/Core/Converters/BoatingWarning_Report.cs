@@ -9,13 +9,13 @@ namespace RMS.Core.Converters
     /// Flattens a boating warning into a Report, mirroring the citation conversion field for field
     /// apart from the report type.
     /// </summary>
-    public static class BoatingWarning_Report
+    public class BoatingWarning_Report
     {
         /// <summary>
         /// Each list always holds exactly one entry, built even when the warning's source fields
         /// are empty.
         /// </summary>
-        public static Report ConvertToReport(this BoatingWarning warning)
+        public static Report ConvertToReport(BoatingWarning warning)
         {
             Report warningReport = new Report()
             {

@@ -5,13 +5,13 @@ using SolmeTor.RMS.Models;
 
 namespace RMS.Core.Converters
 {
-    public static class CommercialCitation_Report
+    public class CommercialCitation_Report
     {
         /// <summary>
         /// Builds a citation report with one carrier, owner and driver, three vehicle slots and a
         /// single weight violation from a flat citation record.
         /// </summary>
-        public static Report ConvertToReport(this CommercialCitation citation)
+        public static Report ConvertToReport(CommercialCitation citation)
         {
             Report report = new Report();
             report.Id = citation.UniqueKey;

@@ -8,9 +8,9 @@ using SolmeTor.Core.Models;
 
 namespace RMS.Core.Converters
 {
-    public static class MNIADD_Address
+    public class MNIADD_Address
     {
-        public static SolmeTor.Core.Models.AddressLink ConvertToAddressLink(this MNIAdd address)
+        public static SolmeTor.Core.Models.AddressLink ConvertToAddressLink(MNIAdd address)
         {
             SolmeTor.Core.Models.AddressLink addressLink = new SolmeTor.Core.Models.AddressLink();
             // The link and its address share the source Id.

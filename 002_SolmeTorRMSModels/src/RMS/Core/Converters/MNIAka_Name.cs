@@ -7,12 +7,12 @@ using SolmeTor.Core.Models;
 
 namespace RMS.Core.Converters
 {
-    public static class MNIAka_Name
+    public class MNIAka_Name
     {
         /// <summary>
         /// Maps alias name fields one to one; TITLE becomes the suffix.
         /// </summary>
-        public static SolmeTor.Core.Models.Name ConvertToName(this MNIAka aka)
+        public static SolmeTor.Core.Models.Name ConvertToName(MNIAka aka)
         {
             SolmeTor.Core.Models.Name res = new SolmeTor.Core.Models.Name
             {

@@ -6,13 +6,13 @@ using SolmeTor.Core.Models;
 
 namespace RMS.Core.Converters
 { 
-    public static class MNIOccu_MNIOccupation
+    public class MNIOccu_MNIOccupation
     {
         /// <summary>
         /// Wraps an occupation record as a business-like entry: the employer address, name and
         /// phone, with MBINO as ReadableId.
         /// </summary>
-        public static Models.MNIOccupation ConvertToMNIOccupation(this MNIOccu occu)
+        public static Models.MNIOccupation ConvertToMNIOccupation(MNIOccu occu)
         {
          Models.MNIOccupation res = new Models.MNIOccupation()
          {

@@ -3,9 +3,9 @@ using SolmeTor.RMS.Models.MasterIndexes;
 
 namespace RMS.Core.Converters
 {
-    public static class MNIVeh_Vehicle
+    public class MNIVeh_Vehicle
     {        
-        public static SolmeTor.Core.Models.Vehicle ConvertToVehicle(this MNIVehicle mni)
+        public static SolmeTor.Core.Models.Vehicle ConvertToVehicle(MNIVehicle mni)
         {
             SolmeTor.Core.Models.Vehicle vehicle = new SolmeTor.Core.Models.Vehicle()
             {

@@ -12,7 +12,7 @@ namespace RMS.Core.Converters
         /// Copies only the person's own fields; list data such as aliases and addresses is added by
         /// ConvertToMNIPersonFullInfo.
         /// </summary>
-        public static Models.MNIPerson ConvertToMNIPerson(this Models.MasterIndexes.MNI mni)
+        public static Models.MNIPerson ConvertToMNIPerson(Models.MasterIndexes.MNI mni)
         {
             Models.MNIPerson person = new Models.MNIPerson()
             {

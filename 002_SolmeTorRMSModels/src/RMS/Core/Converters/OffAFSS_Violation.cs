@@ -3,13 +3,13 @@ using SolmeTor.RMS.Models;
 
 namespace RMS.Core.Converters
 {
-    public static class OffAFSS_Violation
+    public class OffAFSS_Violation
     {
         /// <summary>
         /// The level reads "M: Misdemeanor" or "F: Felony". Any other code is labelled Unknown, and
         /// a null code gives just "Unknown".
         /// </summary>
-        public static Violation ConvertToViolation(this OffAFSS violation, CfgViolationType violationType)
+        public static Violation ConvertToViolation(OffAFSS violation, CfgViolationType violationType)
         {
             return new Violation
             {

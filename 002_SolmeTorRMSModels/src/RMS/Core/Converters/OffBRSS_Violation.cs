@@ -3,13 +3,13 @@ using SolmeTor.RMS.Models;
 
 namespace RMS.Core.Converters
 {
-    public static class OffBRSS_Violation
+    public class OffBRSS_Violation
     {
         /// <summary>
         /// Code and Description each join two source fields with ": ". A null level or type becomes
         /// "Unknown".
         /// </summary>
-        public static Violation ConvertToViolation(this OffBRSS violation)
+        public static Violation ConvertToViolation(OffBRSS violation)
         {
             return new Violation
             {

@@ -4,12 +4,12 @@ using SolmeTor.Core.Enums;
 
 namespace RMS.Core.Converters
 {
-    public static class OffBusiness_Business
+    public class OffBusiness_Business
     {
         /// <summary>
         /// Maps an offense business record; MBINO goes to ReadableId and Id keeps the source key.
         /// </summary>
-        public static SolmeTor.Core.Models.Business ConvertToBusiness(this Models.OffBusiness business)
+        public static SolmeTor.Core.Models.Business ConvertToBusiness(Models.OffBusiness business)
         {
             SolmeTor.Core.Models.Business bus = new SolmeTor.Core.Models.Business()
             {

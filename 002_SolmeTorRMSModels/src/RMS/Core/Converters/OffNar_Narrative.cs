@@ -5,12 +5,12 @@ using Core = SolmeTor.Core;
 
 namespace RMS.Core.Converters
 {
-    public static class OffNar_Narrative
+    public class OffNar_Narrative
     {               
         /// <summary>
         /// Copies id, text and timestamp directly; a null narrative text passes through unchanged.
         /// </summary>
-        public static SolmeTor.Core.Models.Narrative ConvertToNarrative(this Models.OffNar narrative)
+        public static SolmeTor.Core.Models.Narrative ConvertToNarrative(Models.OffNar narrative)
         {
             SolmeTor.Core.Models.Narrative nar = new SolmeTor.Core.Models.Narrative()
             {

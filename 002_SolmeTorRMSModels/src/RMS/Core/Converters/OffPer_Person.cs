@@ -5,13 +5,13 @@ using SolmeTor.RMS.Models;
 
 namespace RMS.Core.Converters
 {
-    public static class OffPer_Person
+    public class OffPer_Person
     {
         /// <summary>
         /// Builds a shared Person from an offense-report person row. Null personType or ethnicity
         /// fall back to "Offense" and "Unknown" rather than failing.
         /// </summary>
-        public static Person ConvertToPerson(this OffPer person, CfgOffenseReportPersonType personType, CfgChoice ethnicity, DateTime? offenseOccurDateTime)
+        public static Person ConvertToPerson(OffPer person, CfgOffenseReportPersonType personType, CfgChoice ethnicity, DateTime? offenseOccurDateTime)
         {
             return new Person
             {

@@ -3,12 +3,12 @@ using SolmeTor.RMS.Models;
 
 namespace RMS.Core.Converters
 {
-    public static class OffPrp_Article
+    public class OffPrp_Article
     {
         /// <summary>
         /// Value is stored as text. Quantity defaults to 0 when absent.
         /// </summary>
-        public static Article ConvertToArticle(this OffPrp property)
+        public static Article ConvertToArticle(OffPrp property)
         {
             return new Article()
             {

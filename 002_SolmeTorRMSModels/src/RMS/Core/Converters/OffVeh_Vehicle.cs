@@ -3,13 +3,13 @@ using SolmeTor.RMS.Models;
 
 namespace RMS.Core.Converters
 {
-    public static class OffVeh_Vehicle
+    public class OffVeh_Vehicle
     {
         /// <summary>
         /// A null vehicleType, or one with no DisplayValue, gives type "Vehicle". The decal expiry
         /// keeps only its year.
         /// </summary>
-        public static Vehicle ConvertToVehicle(this OffVeh vehicle, CfgLookupChoice vehicleType)
+        public static Vehicle ConvertToVehicle(OffVeh vehicle, CfgLookupChoice vehicleType)
         {
             return new Vehicle()
             {

@@ -4,13 +4,13 @@ using SolmeTor.RMS.Models;
 
 namespace RMS.Core.Converters
 {
-    public static class OffVessel_Vessel
+    public class OffVessel_Vessel
     {
         /// <summary>
         /// Despite its name, this returns a Vessel. The engine count is kept as text, the
         /// registration expiry keeps only its four-digit year, and the type defaults to "Vessel".
         /// </summary>
-        public static Vessel ConvertToVehicle(this OffVessels Vessel)
+        public static Vessel ConvertToVehicle(OffVessels Vessel)
         {
 
             return new Vessel()

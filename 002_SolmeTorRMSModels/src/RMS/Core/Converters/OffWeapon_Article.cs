@@ -3,13 +3,13 @@ using SolmeTor.RMS.Models;
 
 namespace RMS.Core.Converters
 {
-    public static class OffWeapon_Article
+    public class OffWeapon_Article
     {
         /// <summary>
         /// weaponType is dereferenced for both Description and Type. A missing make or model
         /// becomes "Unknown".
         /// </summary>
-        public static Article ConvertToArticle(this OffWeapon weapon, CfgChoice weaponType)
+        public static Article ConvertToArticle(OffWeapon weapon, CfgChoice weaponType)
         {
             return new Article()
             {

@@ -4,13 +4,13 @@ using SolmeTor.Core.Enums;
 
 namespace RMS.Core.Converters
 {
-    public static class Offense_Report
+    public class Offense_Report
     {
         /// <summary>
         /// Maps an offense row to a Report of type OFFENSE. A missing report time becomes
         /// DateTime.MinValue. The address and officer come from the occurrence and officer columns.
         /// </summary>
-        public static Report ConvertToReport(this Offense offense)
+        public static Report ConvertToReport(Offense offense)
         {
             return new Report
             {
