@@ -8,7 +8,7 @@ namespace SolmeTor.Tests
     public static class TestDatabase
     {
         public static readonly string ConnectionString = Environment.GetEnvironmentVariable("SOLMETOR_DB")
-            ?? "Host=127.0.0.1;Port=5432;Username=solmetor;Password=solmetor;Database=solmetor";
+            ?? "Host=127.0.0.1;Port=5432;Username=solmetor;Password=solmetor;Database=solmetor;SSL Mode=Disable";
 
         public static void Exec(string sql, object args)
         {
