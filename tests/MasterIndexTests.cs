@@ -3,6 +3,7 @@ using System.Linq;
 using Dapper;
 using ServiceStack.OrmLite;
 using SolmeTor.Core.Foundation.Models;
+using SolmeTor.Host;
 using SolmeTor.RMS.Models.MasterIndexes;
 using SolmeTor.RMS.Models.MasterIndexes.Protocols;
 using SolmeTor.RMS.Models.Protocols;
@@ -113,6 +114,24 @@ namespace SolmeTor.Tests
             Assert.Equal(ResultType.Error, blank.Type);
             Assert.Equal("Invalid MNI Number", blank.Message);
             Assert.Contains("DataSourceException", blank.FullError);
+        }
+
+        [Fact]
+        public void ConnectionsAreClosedAfterRequestsThatDoNotReadTheMobileFormsDatabase()
+        {
+            // The MBI location names itself to PostgreSQL, so its sessions can be counted.
+            var name = "mbi-" + TestDatabase.NewKey();
+            Func<int> sessions = () =>
+            {
+                using (var db = SqlServerDialect.OpenDbConnection(TestDatabase.ConnectionString))
+                    return db.ExecuteScalar<int>("select count(*) from pg_stat_activity where application_name = @name", new { name });
+            };
+            for (int i = 0; i < 20; i++)
+            {
+                var rms = Services.CreateRMSWebService(location => TestDatabase.ConnectionString + (location == "RMS.MBI" ? ";Application Name=" + name : ""), RMSService.Setting);
+                Assert.Equal(ResultType.Success, rms.GetMBIRecordsByName(new GetMBIRecordsByNameRequest { Name = name, PerNo = name, TerminalID = "T1" }).Type);
+            }
+            Assert.True(sessions() <= 1, sessions() + " sessions stayed open");
         }
     }
 }

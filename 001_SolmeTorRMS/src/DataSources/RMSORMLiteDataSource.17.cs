@@ -124,22 +124,18 @@ namespace SolmeTor.RMS.DataSources
 
         public override void Disconnect()
         {
-            // The connections are closed only when the mobile forms connection was opened. Each
-            // connection is opened lazily, so some of the fields passed below may still be null.
-            if (_mobileFormsServerLocation != null)
-            {
-                DisconnectORMLiteConnection(_mobileFormsServerLocation);
-                DisconnectORMLiteConnection(_empmastLocation);
-                DisconnectORMLiteConnection(_cfgLocation);
-                DisconnectORMLiteConnection(_arrestLocation);
-                DisconnectORMLiteConnection(_rmsLocation);
-                DisconnectORMLiteConnection(_mbiLocation);
-                DisconnectORMLiteConnection(_mniLocation);
-                DisconnectORMLiteConnection(_smartCOMLocation);
-                DisconnectORMLiteConnection(_userAccessLocation);
-                DisconnectORMLiteConnection(_offenseLocation);
-                DisconnectORMLiteConnection(_pawnLocation);
-            }
+            // Each connection is opened lazily, so some of the fields passed below may still be null.
+            DisconnectORMLiteConnection(_mobileFormsServerLocation);
+            DisconnectORMLiteConnection(_empmastLocation);
+            DisconnectORMLiteConnection(_cfgLocation);
+            DisconnectORMLiteConnection(_arrestLocation);
+            DisconnectORMLiteConnection(_rmsLocation);
+            DisconnectORMLiteConnection(_mbiLocation);
+            DisconnectORMLiteConnection(_mniLocation);
+            DisconnectORMLiteConnection(_smartCOMLocation);
+            DisconnectORMLiteConnection(_userAccessLocation);
+            DisconnectORMLiteConnection(_offenseLocation);
+            DisconnectORMLiteConnection(_pawnLocation);
         }
 
         public TModel GetModel<TModel, TThing>(string id)

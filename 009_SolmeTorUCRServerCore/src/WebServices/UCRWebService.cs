@@ -303,6 +303,8 @@ namespace SolmeTor.UCR.ServerCore.WebServices
             finally
             {
                 _UCRORMLiteDataSource.Disconnect();
+                _IncidentDataSource.Disconnect();
+                _ChargeDataSource.Disconnect();
             }
 
             return result;
