@@ -1,18 +1,22 @@
 -- The UCR jobs' database code, on PostgreSQL (the stand-in for SQL Server), in its plainest working form:
--- a report counts for UCR once a crime code is on it; its edit rules are the enabled CfgValidationRules of its
+-- a report counts for UCR when it has charges and each of them has a crime code; its edit rules are the enabled CfgValidationRules of its
 -- table, and a rule fails when the field it names is blank on the report.
 SET client_min_messages = warning;
 SET search_path = dbo, public;
 
 CREATE OR REPLACE FUNCTION dbo.fnsc_IncidentReport_IsUCRReportable(reportKey varchar) RETURNS integer
 LANGUAGE sql STABLE AS $$
-    SELECT CASE WHEN EXISTS (SELECT 1 FROM dbo.incidentreportchargescrimecodes c WHERE c.incidentreportuniquefkey = reportKey)
+    SELECT CASE WHEN EXISTS (SELECT 1 FROM dbo.incidentreportcharges ch WHERE ch.incidentreportuniquefkey = reportKey)
+                 AND NOT EXISTS (SELECT 1 FROM dbo.incidentreportcharges ch WHERE ch.incidentreportuniquefkey = reportKey
+                                 AND NOT EXISTS (SELECT 1 FROM dbo.incidentreportchargescrimecodes c WHERE c.chargepermanentfkey = ch.permanentkey))
                 THEN 1 ELSE 0 END
 $$;
 
 CREATE OR REPLACE FUNCTION dbo.fnsc_ChargeReport_IsUCRReportable(reportKey varchar) RETURNS integer
 LANGUAGE sql STABLE AS $$
-    SELECT CASE WHEN EXISTS (SELECT 1 FROM dbo.chargereportchargescrimecodes c WHERE c.chargereportuniquefkey = reportKey)
+    SELECT CASE WHEN EXISTS (SELECT 1 FROM dbo.chargereportcharges ch WHERE ch.chargereportuniquefkey = reportKey)
+                 AND NOT EXISTS (SELECT 1 FROM dbo.chargereportcharges ch WHERE ch.chargereportuniquefkey = reportKey
+                                 AND NOT EXISTS (SELECT 1 FROM dbo.chargereportchargescrimecodes c WHERE c.chargepermanentfkey = ch.permanentkey))
                 THEN 1 ELSE 0 END
 $$;
 

@@ -42,12 +42,16 @@ namespace SolmeTor.Tests
         public void CreateSubmissionStoresTheGeneratedSubmissionItsDocumentsAndRuleFailures()
         {
             var k = TestDatabase.NewKey();
-            // In range: I (reportable: it has a crime code) and X (no crime code); Y is reportable but out of range.
+            // In range: I and R (reportable: each charge has a crime code; R reviewed), U (one of its two charges has no crime code)
+            // and X (no charges); Y is reportable but out of range.
             TestDatabase.Exec(@"insert into cfgagencymaster(uniquekey) values (@k);
                 insert into cfgagencygroups(uniquekey, agencymaster) values (@k || 'G', @k);
-                insert into incidentreport(uniquekey, officeragencygroup, reportdatetime) values (@k || 'I', @k || 'G', '2020-01-10'), (@k || 'X', @k || 'G', '2020-01-11'), (@k || 'Y', @k || 'G', '2020-03-01');
-                insert into incidentreportcharges(uniquekey, permanentkey, incidentreportuniquefkey) values (@k || 'IC', @k || 'ICP', @k || 'I');
-                insert into incidentreportchargescrimecodes(uniquekey, incidentreportuniquefkey, chargepermanentfkey) values (@k || 'ICC', @k || 'I', @k || 'ICP'), (@k || 'YCC', @k || 'Y', null);
+                insert into incidentreport(uniquekey, officeragencygroup, reportdatetime) values (@k || 'I', @k || 'G', '2020-01-10'), (@k || 'X', @k || 'G', '2020-01-11'), (@k || 'Y', @k || 'G', '2020-03-01'), (@k || 'U', @k || 'G', '2020-01-12');
+                insert into incidentreport(uniquekey, officeragencygroup, reportdatetime, reportnumber, crimecodereviewed) values (@k || 'R', @k || 'G', '2020-01-13', 'R1', true);
+                insert into incidentreportcharges(uniquekey, permanentkey, incidentreportuniquefkey)
+                    values (@k || 'IC', @k || 'ICP', @k || 'I'), (@k || 'RC', @k || 'RCP', @k || 'R'), (@k || 'YC', @k || 'YCP', @k || 'Y'), (@k || 'UC', @k || 'UCP', @k || 'U'), (@k || 'UD', @k || 'UDP', @k || 'U');
+                insert into incidentreportchargescrimecodes(uniquekey, incidentreportuniquefkey, chargepermanentfkey)
+                    values (@k || 'ICC', @k || 'I', @k || 'ICP'), (@k || 'RCC', @k || 'R', @k || 'RCP'), (@k || 'YCC', @k || 'Y', @k || 'YCP'), (@k || 'UCC', @k || 'U', @k || 'UCP');
                 insert into incidentreportpersons(uniquekey, incidentreportuniquefkey, crimecoderecordclasscode) values (@k || 'IV', @k || 'I', 'VICTIM');
                 insert into chargereport(uniquekey, officeragencygroup, reportdatetime) values (@k || 'C', @k || 'G', '2020-01-20');
                 insert into chargereportpersons(uniquekey, chargereportuniquefkey, crimecoderecordclasscode, race) values (@k || 'CS', @k || 'C', 'SUSPECT', 'W');
@@ -68,7 +72,7 @@ namespace SolmeTor.Tests
 
                 var submission = Ucr.GetSubmissionDetail(new GetSubmissionDetailRequest { SubmissionUniqueKey = key }).Submission;
                 Assert.Equal("Ann Lee", submission.CreationUserName);
-                Assert.Equal(new[] { 1, 1 }, new[] { submission.IncidentRptsReviewed + submission.IncidentRptsNotReviewed, submission.ChargeRptsReviewed + submission.ChargeRptsNotReviewed });
+                Assert.Equal(new[] { 1, 1, 0, 1 }, new[] { submission.IncidentRptsReviewed, submission.IncidentRptsNotReviewed, submission.ChargeRptsReviewed, submission.ChargeRptsNotReviewed });
 
                 var failures = Ucr.GetRuleFailures(new GetEditRuleFailuresRequest { EditRuleFailureQueryParameters = new EditRuleFailureQueryParams { SubmissionKey = key } }).RuleFailures;
                 Assert.Equal(k + "I", Assert.Single(failures.IncidentRuleFailures).ReportKey);

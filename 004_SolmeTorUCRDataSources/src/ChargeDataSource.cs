@@ -55,9 +55,9 @@ namespace SolmeTor.UCR.DataSources
 			try
 			{
 				//pulling all charge report keys which are ucr reportable between the time range specified in submission request 
-				//note we are only pulling the keys of charge report to be more efficient and not have to delete records of the records returned, some keys could be empty
+				//note we are only pulling the keys (and review flags) of charge report to be more efficient and not have to delete records of the records returned, some keys could be empty
 				var chargeReports = MobileFormsServerLocation.Select<ChargeReport>(
-					@"SELECT UniqueKey FROM ChargeReport
+					@"SELECT UniqueKey, CrimeCodeReviewed FROM ChargeReport
 					  WHERE dbo.fnsc_ChargeReport_IsUCRReportable(ChargeReport.UniqueKey) = 1
 					  AND EXISTS (SELECT * FROM CfgAgencyMaster 
 								  JOIN CfgAgencyGroups ON CfgAgencyGroups.AgencyMaster=CfgAgencyMaster.UniqueKey

@@ -54,7 +54,7 @@ namespace SolmeTor.UCR.DataSources
 			try
 			{
 				return MobileFormsServerLocation.Select<IncidentReport>(
-					@"SELECT UniqueKey FROM IncidentReport
+					@"SELECT UniqueKey, CrimeCodeReviewed FROM IncidentReport
 					  WHERE dbo.fnsc_IncidentReport_IsUCRReportable(IncidentReport.UniqueKey) = 1
 					  AND EXISTS (SELECT * FROM CfgAgencyMaster 
 								  JOIN CfgAgencyGroups ON CfgAgencyGroups.AgencyMaster=CfgAgencyMaster.UniqueKey
