@@ -40,7 +40,8 @@ namespace SolmeTor.Tests
 
             Assert.Equal(k, Ok(rms.GetMBIRecordByDecal(new GetMBIRecordByDecalRequest { Decal = k + "D", PerNo = k, TerminalID = "T1" })).MBI.Id);
             Assert.Equal(k, Ok(rms.GetMBIRecordByNumber(new GetMBIRecordByNumberRequest { MBINumber = k + "N", PerNo = k, TerminalID = "T1" })).MBI.Id);
-            Assert.Equal(k, Assert.Single(Ok(rms.GetMBIRecordsByName(new GetMBIRecordsByNameRequest { Name = k, PerNo = k, TerminalID = "T1" })).Businesses).Id);
+            // A name matches without regard to case (the key k is in lower case).
+            Assert.Equal(k, Assert.Single(Ok(rms.GetMBIRecordsByName(new GetMBIRecordsByNameRequest { Name = k.ToUpperInvariant(), PerNo = k, TerminalID = "T1" })).Businesses).Id);
             Assert.Equal(k, Assert.Single(Ok(rms.GetMBIRecordsByBusinessAddressPhone(new GetMBIRecordsByBusinessAddressPhoneRequest { Number = "12", Street = k + " St" })).MBIRecords).Id);
             Assert.Equal(k, Assert.Single(Ok(rms.GetMBIRecordsByBusinessAddressPhone(new GetMBIRecordsByBusinessAddressPhoneRequest { PhoneNumber = k + "P" })).MBIRecords).Id);
 

@@ -31,7 +31,8 @@ namespace SolmeTor.Tests
             Assert.Equal(new[] { k + "E", "ANN", "l" + k, k + "G", "123456789", "C7", "SGT" },
                 new[] { profile.EmpMastFKey, profile.OfficerNameFirst, profile.LoginName, profile.AgencyGroup, profile.OfficerSSN, profile.OfficerCallNo, profile.OfficerRank });
 
-            foreach (var search in new[] { new { Value = "Q" + k, Type = CfgOfficerProfileSearchType.StartsWith }, new { Value = k + "son", Type = CfgOfficerProfileSearchType.EndsWith }, new { Value = k, Type = CfgOfficerProfileSearchType.Contains } })
+            // Without regard to case, as on SQL Server.
+            foreach (var search in new[] { new { Value = "q" + k, Type = CfgOfficerProfileSearchType.StartsWith }, new { Value = k + "son", Type = CfgOfficerProfileSearchType.EndsWith }, new { Value = k, Type = CfgOfficerProfileSearchType.Contains } })
                 Assert.Equal(created.CreatedOfficerUniqueKey, rms.GetCfgOfficerProfilesByLastName(new GetCfgOfficerProfilesByLastNameRequest { LastName = search.Value, SearchType = search.Type }).CfgOfficerProfiles.Single().Id);
             Assert.Equal(k, rms.GetCfgOfficerProfilesByLoginName(new GetCfgOfficerProfilesByLoginNameRequest { LoginName = "l" + k, SearchType = CfgOfficerProfileSearchType.StartsWith }).CfgOfficerProfiles.Single().UniqueUserID);
 

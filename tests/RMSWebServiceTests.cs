@@ -94,7 +94,7 @@ namespace SolmeTor.Tests
                 Assert.Equal(17, db.Select<ArrLog>(l => l.KEY1 == arrest.ARRESTNO).Single().EVENT);
             }
 
-            var xml = rms.GetArrestReport(new GetArrestReportRequest { AgencyORI = ori, DocumentId = posted.DocumentID.ToString(), Import = ImportType.Fingerprint_Card });
+            var xml = rms.GetArrestReport(new GetArrestReportRequest { AgencyORI = ori, DocumentId = posted.DocumentID.ToString(), Import = ImportType.GalraLinChargingAffidavitXML });
             var affidavit = ChargingAffidavitXml.Deserialize(xml.ArrestReprotXML).Arrest;
             var subject = affidavit.ArrestSubject;
             Assert.Equal(new[] { "DOE", "12 MAIN ST DELAND FL 32720", "386" }, new[] { subject.PersonName.PersonSurName[0].Value, subject.PersonResidence.LocationAddress[0].AddressFullText[0].Value, subject.ContactTelephoneNumber.TelephoneAreaCodeID[0].Value });

@@ -264,8 +264,8 @@ namespace SolmeTor.RMS.WebServices
         }
 
         /// <summary>
-        /// Affidavit imports return a PDF and fingerprint card and mugshot imports return XML, each
-        /// in its own result field. Any other import type reports success with neither field
+        /// Affidavit PDF imports return a PDF and affidavit XML imports return XML, each in its own
+        /// result field. Any other import type reports success with neither field
         /// filled.
         /// </summary>
         public GetArrestReportResult GetArrestReport(GetArrestReportRequest request)
@@ -298,7 +298,7 @@ namespace SolmeTor.RMS.WebServices
                     result.FullError = arrestResult.FullError;
                     result.Message = arrestResult.Message;
                 }
-                else if (request.Import == ImportType.Fingerprint_Card || request.Import == ImportType.Mugshot)
+                else if (request.Import == ImportType.GalraLinChargingAffidavitXML || request.Import == ImportType.GalraLinWarrantArrestAffidavitXML)
                 {
                     GalraLinModels.Protocol.GetArrestReportXMLResult arrestResult = _galraLinDriver.GetArrestReportXML(
                         new GalraLinModels.Protocol.GetArrestReportXMLRequest()

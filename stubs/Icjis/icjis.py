@@ -2,8 +2,8 @@
 """Stand-in for the county's ICJIS arrest-affidavit web service (an ASMX service, SOAP 1.1 document/literal over HTTPS),
 which can't be had here. It keeps each submitted affidavit in memory; SubmitAffidavit answers with a Results document
 (status SUBMITTED and a new document number, or status REJECTED with the errors of an affidavit it cannot read);
-RetrieveXML hands a stored document back as its XML and RetrievePDF as a one-page PDF of its text. It checks no
-credentials and echoes the AuthHeader's agency ORI in the Results' information.
+RetrieveXML hands a stored document back as its XML and RetrievePDF as a PDF of its whole text, 64 lines a page. It
+checks no credentials and echoes the AuthHeader's agency ORI in the Results' information.
 Usage: icjis.py [port]  (else $ICJIS_PORT, else 8443); certificate and key from $ICJIS_CERT / $ICJIS_KEY."""
 import base64, itertools, os, ssl, sys, threading
 import xml.etree.ElementTree as ET
@@ -29,11 +29,14 @@ def results(status, number=None, errors=(), info=()):
 
 def pdf(lines):
     text = lambda s: s.replace("\\", "\\\\").replace("(", "\\(").replace(")", "\\)")
-    stream = ("BT /F1 10 Tf 12 TL 40 810 Td " + " ".join(f"({text(l)}) '" for l in lines[:64]) + " ET").encode("latin-1", "replace")
-    objects = [b"<< /Type /Catalog /Pages 2 0 R >>", b"<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
-               b"<< /Type /Page /Parent 2 0 R /MediaBox [0 0 612 842] /Resources << /Font << /F1 4 0 R >> >> /Contents 5 0 R >>",
-               b"<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica >>",
-               b"<< /Length %d >>\nstream\n%s\nendstream" % (len(stream), stream)]
+    pages = [lines[i:i + 64] for i in range(0, len(lines), 64)] or [[]]
+    objects = [b"<< /Type /Catalog /Pages 2 0 R >>",
+               b"<< /Type /Pages /Kids [%s] /Count %d >>" % (b" ".join(b"%d 0 R" % (4 + 2 * i) for i in range(len(pages))), len(pages)),
+               b"<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica >>"]
+    for i, page in enumerate(pages):
+        stream = ("BT /F1 10 Tf 12 TL 40 810 Td " + " ".join(f"({text(l)}) '" for l in page) + " ET").encode("latin-1", "replace")
+        objects += [b"<< /Type /Page /Parent 2 0 R /MediaBox [0 0 612 842] /Resources << /Font << /F1 3 0 R >> >> /Contents %d 0 R >>" % (5 + 2 * i),
+                    b"<< /Length %d >>\nstream\n%s\nendstream" % (len(stream), stream)]
     out, offsets = b"%PDF-1.4\n", []
     for i, o in enumerate(objects, 1):
         offsets.append(len(out))

@@ -155,7 +155,7 @@ namespace ServiceStack.OrmLite
                 case "StartsWith":
                 case "Contains":
                     var text = (string)Visit(call.Arguments[0]).Value;
-                    return new Part { Sql = target.Sql + " LIKE " + Parameter(call.Method.Name == "StartsWith" ? text + "%" : "%" + text + "%") };
+                    return new Part { Sql = target.Sql + " " + _dialect.Like + " " + Parameter(call.Method.Name == "StartsWith" ? text + "%" : "%" + text + "%") };
             }
             throw new NotSupportedException("Method not supported in a predicate: " + call.Method.Name);
         }

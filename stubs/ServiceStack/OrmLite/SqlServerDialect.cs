@@ -1,9 +1,11 @@
 // Stand-in for Microsoft SQL Server, the product's database, which can't be had here. A location whose connection
 // string has PostgreSQL's form (Host=...) opens an NpgsqlConnection to PostgreSQL instead of a SqlConnection. On
 // PostgreSQL the names this replacement writes are quoted lower-case identifiers (the schema's unquoted names fold to
-// lower case), and only the three procedure-call forms of the given T-SQL are rewritten, into calls of the functions
-// of the same name (a database part in the name is dropped): EXEC name @p = v, ...; declare @t table(...) insert @t
-// exec <call> select <list> from @t; declare @r T exec @r = <call> select 'name' = @r. Nothing else is translated.
+// lower case). SQL Server compares text without regard to case, so on PostgreSQL LIKE, in the given SQL text (outside
+// its quoted strings and names) as in the conditions this replacement writes, becomes ILIKE. Beside that, only the
+// three procedure-call forms of the given T-SQL are rewritten, into calls of the functions of the same name (a
+// database part in the name is dropped): EXEC name @p = v, ...; declare @t table(...) insert @t exec <call> select
+// <list> from @t; declare @r T exec @r = <call> select 'name' = @r. Nothing else is translated.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -96,10 +98,19 @@ namespace ServiceStack.OrmLite
             RegexOptions.IgnoreCase | RegexOptions.Singleline);
         static readonly Regex ExecCall = new Regex(@"^\s*exec(?:ute)?\s+(?<call>.+?)\s*;?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
-        /// <summary>On PostgreSQL, a procedure call of the given T-SQL becomes a select from the function of that name.</summary>
+        public string Like
+        {
+            get { return IsPostgreSql ? "ILIKE" : "LIKE"; }
+        }
+
+        /// <summary>
+        /// On PostgreSQL, LIKE of the given T-SQL becomes ILIKE and a procedure call becomes a select from the function of
+        /// that name.
+        /// </summary>
         public string Rewrite(string sql)
         {
             if (!IsPostgreSql || sql == null) return sql;
+            sql = Regex.Replace(sql, @"'(?:[^']|'')*'|""[^""]*""|\bLIKE\b", m => m.Value[0] == '\'' || m.Value[0] == '"' ? m.Value : Like, RegexOptions.IgnoreCase);
             var m = TableVariableCall.Match(sql);
             if (m.Success) return "SELECT " + m.Groups["list"].Value + " FROM " + Call(m.Groups["call"].Value);
             m = ReturnValueCall.Match(sql);

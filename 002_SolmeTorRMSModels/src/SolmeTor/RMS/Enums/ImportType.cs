@@ -12,8 +12,6 @@ namespace SolmeTor.RMS.Enums
         GalraLinChargingAffidavitPDF,
         GalraLinWarrantArrestAffidavitPDF,
         GalraLinChargingAffidavitXML,
-        GalraLinWarrantArrestAffidavitXML,
-        Fingerprint_Card,
-        Mugshot
+        GalraLinWarrantArrestAffidavitXML
     }
 }
