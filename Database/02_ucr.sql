@@ -20,7 +20,8 @@ LANGUAGE sql STABLE AS $$
                 THEN 1 ELSE 0 END
 $$;
 
-CREATE OR REPLACE FUNCTION dbo.spsc_ValidateIncidentReportEditRules(reportKey varchar)
+-- The edit-rule failures of a report of the given table; the two procedures below run it for their own table.
+CREATE OR REPLACE FUNCTION dbo.ValidateReportEditRules(reportTable varchar, reportKey varchar)
 RETURNS TABLE (EditRuleKey varchar, actionType integer, messageToUser varchar, EditRuleTableName varchar, ItemKey varchar, ItemTableName varchar)
 LANGUAGE plpgsql STABLE AS $$
 DECLARE
@@ -28,8 +29,8 @@ DECLARE
     blank boolean;
 BEGIN
     FOR r IN SELECT v.* FROM dbo.cfgvalidationrules v
-             WHERE v.enabled AND lower(v.tablename) = 'incidentreport' AND coalesce(v.iffieldname, '') <> '' LOOP
-        EXECUTE format('SELECT coalesce(%I::text, '''') = '''' FROM dbo.incidentreport WHERE uniquekey = $1', lower(r.iffieldname))
+             WHERE v.enabled AND lower(v.tablename) = reportTable AND coalesce(v.iffieldname, '') <> '' LOOP
+        EXECUTE format('SELECT coalesce(%I::text, '''') = '''' FROM dbo.%I WHERE uniquekey = $1', lower(r.iffieldname), reportTable)
             INTO blank USING reportKey;
         IF blank THEN
             EditRuleKey := r.uniquekey; actionType := r.actiontype; messageToUser := r.messagetouser;
@@ -40,22 +41,10 @@ BEGIN
 END
 $$;
 
+CREATE OR REPLACE FUNCTION dbo.spsc_ValidateIncidentReportEditRules(reportKey varchar)
+RETURNS TABLE (EditRuleKey varchar, actionType integer, messageToUser varchar, EditRuleTableName varchar, ItemKey varchar, ItemTableName varchar)
+LANGUAGE sql STABLE AS $$ SELECT * FROM dbo.ValidateReportEditRules('incidentreport', reportKey) $$;
+
 CREATE OR REPLACE FUNCTION dbo.spsc_ValidateChargeReportEditRules(reportKey varchar)
 RETURNS TABLE (EditRuleKey varchar, actionType integer, messageToUser varchar, EditRuleTableName varchar, ItemKey varchar, ItemTableName varchar)
-LANGUAGE plpgsql STABLE AS $$
-DECLARE
-    r record;
-    blank boolean;
-BEGIN
-    FOR r IN SELECT v.* FROM dbo.cfgvalidationrules v
-             WHERE v.enabled AND lower(v.tablename) = 'chargereport' AND coalesce(v.iffieldname, '') <> '' LOOP
-        EXECUTE format('SELECT coalesce(%I::text, '''') = '''' FROM dbo.chargereport WHERE uniquekey = $1', lower(r.iffieldname))
-            INTO blank USING reportKey;
-        IF blank THEN
-            EditRuleKey := r.uniquekey; actionType := r.actiontype; messageToUser := r.messagetouser;
-            EditRuleTableName := r.tablename; ItemKey := reportKey; ItemTableName := r.tablename;
-            RETURN NEXT;
-        END IF;
-    END LOOP;
-END
-$$;
+LANGUAGE sql STABLE AS $$ SELECT * FROM dbo.ValidateReportEditRules('chargereport', reportKey) $$;
