@@ -98,7 +98,7 @@ namespace SolmeTor.RMS.DataSources
 						From Mni.dbo.MNI m(readuncommitted)
 						Left Join MNI.dbo.MNI_FIR F (readuncommitted) on F.ECSOID = M.ECSOID
 						Left Join 
-							(Select top 1 AP.ECSOID, AP.SHOWCODE
+							(Select distinct AP.ECSOID, AP.SHOWCODE
 									From ARREST.dbo.vwsc_Arr_Per AP (readuncommitted)
 									LEFT JOIN ARREST.dbo.Arrest A (readuncommitted) ON (AP.ArrestNo = A.ArrestNo) 
 							Where AP.SHOWCODE = 'S'
@@ -124,7 +124,7 @@ namespace SolmeTor.RMS.DataSources
 						From Mni.dbo.MNI m(readuncommitted)
 						Left Join MNI.dbo.MNI_FIR F (readuncommitted) on F.ECSOID = M.ECSOID
 						Left Join 
-							(Select top 1 AP.ECSOID, AP.SHOWCODE
+							(Select distinct AP.ECSOID, AP.SHOWCODE
 									From ARREST.dbo.vwsc_Arr_Per AP (readuncommitted)
 									LEFT JOIN ARREST.dbo.Arrest A (readuncommitted) ON (AP.ArrestNo = A.ArrestNo) 
 							Where AP.SHOWCODE = 'S'
