@@ -21,9 +21,12 @@ namespace SolmeTor.RMS.DataSources
         public Core.Models.Report GetOffenseAsReport(string id, bool allowRestrictedReports, bool allowInvestigativeNarratives)
         {
             #region Get Offense
-            // FirstOrDefault yields null for an unknown number; the restriction query below then
-            // dereferences it, so a missing report fails there rather than returning null.
+            // FirstOrDefault yields null for an unknown number, in which case null is returned.
             var offense = OffenseLocation.Select<SolmeTor.RMS.Models.Offense>(t => t.Id == id).FirstOrDefault();
+            if (offense == null)
+            {
+                return null;
+            }
             #endregion
 
             #region Investigation Restricted Check
