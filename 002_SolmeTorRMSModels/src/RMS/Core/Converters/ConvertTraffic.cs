@@ -96,7 +96,7 @@ namespace RMS.Core.Converters
                         Weight =  citation.Weight == null ? Convert.ToInt16("0") : Convert.ToInt16( citation.Weight), //Weight of the person
                         DateOfBirth = citation.DateOfBirth,//DOB of the person
                         // Calculate Age with DOB and incident datetime and cast to short
-                        Age = citation.DateOfBirth == null || citation.CitationDateTime <= citation.DateOfBirth ? (short?)null :
+                        Age = citation.DateOfBirth == null || citation.CitationDateTime == null || citation.CitationDateTime <= citation.DateOfBirth ? (short?)null :
                             Convert.ToInt16((new System.DateTime(1, 1, 1) + (citation.CitationDateTime - citation.DateOfBirth)).Value.Year - 1),
                         Addresses = new List<AddressLink>// the person's address(es)
                         {
@@ -246,7 +246,7 @@ namespace RMS.Core.Converters
                         Weight =  citation.Weight == null ? Convert.ToInt16("0") : Convert.ToInt16( citation.Weight), //Weight of the person
                         DateOfBirth = citation.DateOfBirth,//DOB of the person
                         // Calculate Age with DOB and incident datetime and cast to short
-                        Age = citation.DateOfBirth == null || citation.CitationDateTime <= citation.DateOfBirth ? (short?)null :
+                        Age = citation.DateOfBirth == null || citation.CitationDateTime == null || citation.CitationDateTime <= citation.DateOfBirth ? (short?)null :
                             Convert.ToInt16((new System.DateTime(1, 1, 1) + (citation.CitationDateTime - citation.DateOfBirth)).Value.Year - 1),
                         Addresses = new List<AddressLink>// the person's address(es)
                         {
