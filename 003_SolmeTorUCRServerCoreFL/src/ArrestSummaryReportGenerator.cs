@@ -68,9 +68,9 @@ namespace SolmeTor.UCR.ServerCore.FL
         /// </summary>
         private static ArrestCategory GetHomicideTotals(IEnumerable<ChargeReport> charges)
         {
-            // A report with two homicide-tagged charges appears twice here, so it adds two to the
-            // total and two to its race column. A report with no matching charge is dropped.
-            IEnumerable<ChargeReport> by = charges.SelectMany(chargeReport => chargeReport.Charges, (chargeReport, charge) => new { chargeReport, charge }).Where(x => x.charge.CrimeCode.Tags.Any(@as => @as.Description == "Homicide")).Select(x => x.chargeReport);
+            // A report with two homicide-tagged charges appears once here, so it adds one to the
+            // total and one to its race column. A report with no matching charge is dropped.
+            IEnumerable<ChargeReport> by = charges.Where(chargeReport => chargeReport.Charges.Any(charge => charge.CrimeCode.Tags.Any(@as => @as.Description == "Homicide")));
             return new ArrestCategory() { CategoryTotal = new Arrest() { Description = "Homicide", TotalArrested = by.Count(), TotalWhiteRaceArrested = CountByRace("W", by), TotalBlackRaceArrested = CountByRace("B", by), TotalIndianRaceArrested = CountByRace("I", by), TotalOrientalRaceArrested = CountByRace("O", by) }};
         }
         /// <summary>
