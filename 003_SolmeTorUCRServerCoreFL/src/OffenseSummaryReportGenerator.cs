@@ -8,7 +8,7 @@ namespace SolmeTor.UCR.ServerCore.FL
     public class OffenseSummaryReportGenerator
     {
         /// <summary>
-        /// Each section walks the incidents again, and the manslaughter row alone walks them five
+        /// Each section walks the incidents again, and each homicide row walks them five
         /// times, so pass a materialized collection: a lazy or one-shot sequence would be re-run or
         /// come back empty on later passes. An empty input yields zero counts, not nulls.
         /// </summary>
@@ -44,7 +44,11 @@ namespace SolmeTor.UCR.ServerCore.FL
             return new DomesticViolenceOffense
                        {
                            Classification = "Criminal Homicide",
-                           TotalOffenseCount = CountHomicides(incidents)
+                           TotalOffenseCount = CountHomicides(incidents),
+                           ClearancesAdultCount = incidents.SelectMany(i => i.Charges).Where(c => c.CrimeCode.Tags.Any(x => x.Description == "Homicide") && string.Equals(c.ClearanceAgeClass, "Adult", System.StringComparison.InvariantCultureIgnoreCase)).Sum(c => c.Victims.Count),
+                           ClearancesJuvenileCount = incidents.SelectMany(i => i.Charges).Where(c => c.CrimeCode.Tags.Any(x => x.Description == "Homicide") && string.Equals(c.ClearanceAgeClass, "Juvenile", System.StringComparison.InvariantCultureIgnoreCase)).Sum(c => c.Victims.Count),
+                           ClearancesArrestCount = incidents.SelectMany(i => i.Charges).Where(c => c.CrimeCode.Tags.Any(x => x.Description == "Homicide") && string.Equals(c.ClearanceType, "Arrest", System.StringComparison.InvariantCultureIgnoreCase)).Sum(c => c.Victims.Count),
+                           ClearancesExceptionCount = incidents.SelectMany(i => i.Charges).Where(c => c.CrimeCode.Tags.Any(x => x.Description == "Homicide") && string.Equals(c.ClearanceType, "Exceptional", System.StringComparison.InvariantCultureIgnoreCase)).Sum(c => c.Victims.Count)
                        };
         }
 
