@@ -2,6 +2,8 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using ServiceStack.DataAnnotations;
+using RequiredAttribute = System.ComponentModel.DataAnnotations.RequiredAttribute;
+using StringLengthAttribute = System.ComponentModel.DataAnnotations.StringLengthAttribute;
 
 namespace SolmeTor.UCR.DataSources.Models
 {
