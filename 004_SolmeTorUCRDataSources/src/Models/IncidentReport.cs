@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using ServiceStack.DataAnnotations;
 using System.ComponentModel.DataAnnotations;
+using StringLengthAttribute = System.ComponentModel.DataAnnotations.StringLengthAttribute;
+using RequiredAttribute = System.ComponentModel.DataAnnotations.RequiredAttribute;
 
 namespace SolmeTor.UCR.DataSources.Models
 {
