@@ -207,8 +207,8 @@ namespace SolmeTor.UCR.DataSources
 
             if (false == String.IsNullOrWhiteSpace(param.AgencyAbbreviation))
                 e.Where(s => s.AgencyAbbreviation == param.AgencyAbbreviation);
-            // Always true for a DateTime value, so the equality filters on DateRangeStart,
-            // DateRangeEnd, CreationDateTime and SubmissionDateTime are always applied.
+            // The equality filters on DateRangeStart, DateRangeEnd, CreationDateTime and
+            // SubmissionDateTime are applied only when the value is set.
             if (false == String.IsNullOrWhiteSpace(param.DateRangeStart.ToString()))
                 e.Where(s => s.DateRangeStart == param.DateRangeStart);
             if (false == String.IsNullOrWhiteSpace(param.DateRangeEnd.ToString()))
@@ -425,6 +425,7 @@ namespace SolmeTor.UCR.DataSources
                     // Every failure always gets a new 22-character key, so resubmitting the same
                     // list saves new rows. The list is returned with those keys filled in.
                     incidentRuleFailure.Id = KeyUtils.GetUniqueID(22);
+                    incidentRuleFailure.SubmissionKey = submissionKey;
                     Connection.Save(incidentRuleFailure);
                 }
 
@@ -457,6 +458,7 @@ namespace SolmeTor.UCR.DataSources
                     // Every failure always gets a new 22-character key, so resubmitting the same
                     // list saves new rows. The list is returned with those keys filled in.
                     chargeRuleFailure.Id = KeyUtils.GetUniqueID(22);
+                    chargeRuleFailure.SubmissionKey = submissionKey;
                     Connection.Save(chargeRuleFailure);
                 }
 
