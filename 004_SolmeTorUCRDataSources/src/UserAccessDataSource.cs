@@ -43,7 +43,9 @@ namespace SolmeTor.UCR.DataSources
 		public UserPermissions GetUserPermissionsByPerNo(string perNo)
 		{
 			// An unknown number yields an empty permission list rather than an error.
-			var permissions = GetAuthorizationEntries(null, null, null, perNo, null);
+			var permissions = string.IsNullOrEmpty(perNo)
+				? new List<AuthorizationEntry>()
+				: GetAuthorizationEntries(null, null, null, perNo, null);
 			return new UserPermissions { PerNo = perNo, Permissions = permissions };
 		}
 
