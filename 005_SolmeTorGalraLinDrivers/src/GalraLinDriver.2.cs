@@ -264,6 +264,7 @@ namespace SolmeTor.GalraLin.Drivers
             }
             // A 15-character number loses its first 4 characters; any other length loses its first
             // 3. The length passed is the rest of the string, so the tail is kept whole.
+            reportNumber = reportNumber.Trim();
             if (reportNumber.Length != 15)
             {
                 return SafeSubstring(reportNumber,3,reportNumber.Length -3);
@@ -358,6 +359,7 @@ namespace SolmeTor.GalraLin.Drivers
             _connectProcess.Start();
 
             _connectProcess.WaitForExit();
+            File.Delete(AppDomain.CurrentDomain.BaseDirectory + @"BatchScripts\vpnconnect.js");
 
             _connectProcess.Close();
            
