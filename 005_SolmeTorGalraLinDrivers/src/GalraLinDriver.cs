@@ -77,7 +77,7 @@ namespace SolmeTor.GalraLin.Drivers
                     postArrestReportResult.Message = "Could not find arrest report's agency ORI in the web service's configuration.";
                     postArrestReportResult.FullError = "Could not find arrest report's agency ORI in the web service's configuration.";
                     postArrestReportResult.Type = Core.Foundation.Models.ResultType.Error;
-                    return postArrestReportResult;
+                    throw new Exception(postArrestReportResult.Message);
                 }
                                
                 var affidavit = FillAffidavit(request.Arrest, request.AffidavitType, arrestingOfficer, officerAgency, officerAgencyORI,webservice);
@@ -155,7 +155,7 @@ namespace SolmeTor.GalraLin.Drivers
             }
             finally
             {
-                // Runs on every path, including the early return for a missing ORI, so disconnect
+                // Runs on every path, including a missing ORI, so disconnect
                 // and cleanup happen even when no connection was made.
                 if (GalraLinVPNConfiguration.Enabled)
                 {
