@@ -106,7 +106,6 @@ namespace SolmeTor.Report.Drivers
             try
             {
                 report = await GetReportDocument(request.ReportId);
-                SetParameterValues(request.RecordId, request.AdditionalParameters, report);
             }
             catch (Exception ex)
             {
@@ -120,20 +119,37 @@ namespace SolmeTor.Report.Drivers
 
             //Create report stream from report document
             byte[] reportStreamData;
-            // Export failures are reported with a different message, so callers can tell a load
-            // problem from a render problem.
-            try
+            // The cached document is shared, so parameters and export run under its lock.
+            lock (report)
             {
-                reportStreamData = ToByteArray(report.ExportToStream(exportFormatType));
-            }
-            catch (Exception ex)
-            {
-                return new GetReportResult
-                           {
-                               Type = ResultType.SystemException,
-                               Message = "Could not generate the specified report",
-                               FullError = ex.ToString()
-                           };
+                try
+                {
+                    SetParameterValues(request.RecordId, request.AdditionalParameters, report);
+                }
+                catch (Exception ex)
+                {
+                    return new GetReportResult
+                               {
+                                   Type = ResultType.SystemException,
+                                   Message = "Could not get the specified report",
+                                   FullError = ex.ToString()
+                               };
+                }
+                // Export failures are reported with a different message, so callers can tell a load
+                // problem from a render problem.
+                try
+                {
+                    reportStreamData = ToByteArray(report.ExportToStream(exportFormatType));
+                }
+                catch (Exception ex)
+                {
+                    return new GetReportResult
+                               {
+                                   Type = ResultType.SystemException,
+                                   Message = "Could not generate the specified report",
+                                   FullError = ex.ToString()
+                               };
+                }
             }
 
             return new GetReportResult
@@ -411,7 +427,7 @@ namespace SolmeTor.Report.Drivers
             {
                 var doc = _ReportDocumentCache.Get(reportName, null);
 
-                if (doc == null)
+                if (doc == null || doc.IsFaulted || doc.IsCanceled)
                 {
                     doc = BuildReportDocument(reportName);
                     _ReportDocumentCache.Set(reportName, doc);
