@@ -201,11 +201,8 @@ namespace SolmeTor.UCR.ServerCore.WebServices
 
                 if (incidentEditRuleResults == null || chargeEditRuleResults == null)
                 {
-                    EditRuleFailureQueryParams query = new EditRuleFailureQueryParams {
-                                                                                        SubmissionKey = "3fShT|2Df2FAT9dWXp2uqe" 
-                                                                                      };
-                    incidentEditRuleResults = _UCRORMLiteDataSource.GetIncidentRuleFailures(query, request.MaxRecordLimit);
-                    chargeEditRuleResults = _UCRORMLiteDataSource.GetChargeRuleFailures(query, request.MaxRecordLimit);
+                    incidentEditRuleResults = incidentEditRuleResults ?? new List<IncidentRuleFailure>();
+                    chargeEditRuleResults = chargeEditRuleResults ?? new List<ChargeRuleFailure>();
                 }
 
                 RuleFailureCollection results = new RuleFailureCollection
