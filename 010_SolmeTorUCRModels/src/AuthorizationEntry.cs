@@ -2,6 +2,8 @@ using ServiceStack.DataAnnotations;
 using ServiceStack.OrmLite;
 using System.Runtime.Serialization; 
 using System.ComponentModel.DataAnnotations;
+using RequiredAttribute = System.ComponentModel.DataAnnotations.RequiredAttribute;
+using StringLengthAttribute = System.ComponentModel.DataAnnotations.StringLengthAttribute;
 
 namespace SolmeTor.UCR.Models
 {    
