@@ -408,9 +408,8 @@ namespace SolmeTor.RMS.WebServices
             try
             {
                 tcResult = GetTrafficCrash(new GetTrafficCrashRequest() { Id = request.TrafficCrashUniqueFKey });
-                // The wrapped result object is checked for null; a crash that is missing but still
-                // returns a result will instead fail on the TrafficCrash access below.
-                if (tcResult == null)
+                // Both the wrapped result object and the crash it carries are checked for null.
+                if (tcResult == null || tcResult.TrafficCrash == null)
                 {
                     throw new NoNullAllowedException("No traffic crash with specified unique key exists.");
                 }
