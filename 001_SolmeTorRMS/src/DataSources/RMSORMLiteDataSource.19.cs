@@ -18,9 +18,12 @@ namespace SolmeTor.RMS.DataSources
         /// </summary>
         public Report GetTrafficCrashAsReport(string id)
         {
-            // FirstOrDefault gives null when no crash matches, and ConvertToReport is then called
-            // on that null.
-            var result = MobileFormsServerLocation.Select<TrafficCrash>(t =>  t.Id == id).FirstOrDefault().ConvertToReport();
+            // FirstOrDefault gives null when no crash matches, in which case null is returned.
+            var result = MobileFormsServerLocation.Select<TrafficCrash>(t =>  t.Id == id).FirstOrDefault()?.ConvertToReport();
+            if (result == null)
+            {
+                return null;
+            }
 
             var businessList = MobileFormsServerLocation.Select<TrafficCrashBusiness>(v =>  v.TrafficCrashUniqueFKey == id ).ToList();
             // A child list is created only when rows exist, so a crash without businesses,

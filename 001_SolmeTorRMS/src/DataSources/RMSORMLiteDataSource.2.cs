@@ -11,7 +11,7 @@ namespace SolmeTor.RMS.DataSources
     {
         public Report GetTrafficDUIAsReport(string id)
         {
-            return MobileFormsServerLocation.Select<TrafficDUI>(p => p.UniqueKey == id).FirstOrDefault().ConvertToReport();
+            return MobileFormsServerLocation.Select<TrafficDUI>(p => p.UniqueKey == id).FirstOrDefault()?.ConvertToReport();
         }
     }
 }

@@ -11,7 +11,7 @@ namespace SolmeTor.RMS.DataSources
     {
         public Report GetTrafficWarningAsReport(string id)
         {
-            return MobileFormsServerLocation.Select<TrafficWarning>(p => p.UniqueKey == id).FirstOrDefault().ConvertToReport();
+            return MobileFormsServerLocation.Select<TrafficWarning>(p => p.UniqueKey == id).FirstOrDefault()?.ConvertToReport();
         }
     }
 }

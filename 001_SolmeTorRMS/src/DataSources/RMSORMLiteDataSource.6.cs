@@ -11,7 +11,7 @@ namespace SolmeTor.RMS.DataSources
     {
         public Report GetTrafficCitationAsReport(string id)
         {
-            return MobileFormsServerLocation.Select<TrafficCitation>(p => p.UniqueKey == id).FirstOrDefault().ConvertToReport();
+            return MobileFormsServerLocation.Select<TrafficCitation>(p => p.UniqueKey == id).FirstOrDefault()?.ConvertToReport();
         }
     }
 }
