@@ -63,6 +63,8 @@ namespace SolmeTor.Tests
             var noProfile = rms.CreateTrafficCrashNarrative(new CreateTrafficCrashNarrativeRequest { TrafficCrashUniqueFKey = k });
             Assert.Equal(new object[] { ResultType.InputError, "The officer profile for the given traffic crash no longer exists." }, new object[] { noProfile.Type, noProfile.Message });
             Assert.Empty(rms.GetTrafficCrash(new GetTrafficCrashRequest { Id = k }).TrafficCrash.TrafficCrashNarratives);
+            var noCrash = rms.CreateTrafficCrashNarrative(new CreateTrafficCrashNarrativeRequest { TrafficCrashUniqueFKey = k + "X" });
+            Assert.Equal(new object[] { ResultType.InputError, "No traffic crash with specified unique key exists." }, new object[] { noCrash.Type, noCrash.Message });
         }
 
         [Fact]
@@ -111,6 +113,8 @@ namespace SolmeTor.Tests
             // An agency ORI without ICJIS configuration sends nothing and fetches nothing.
             var unsent = rms.PostArrestReport(new PostArrestReportRequest { Arrest = new Arrest { ARRESTNO = k, ARROFFPERNO = k + "X", OfficerAgencyORI = "XX" + k }, Export = ExportType.GalraLinChargingAffidavit, UniqueUserId = k });
             Assert.Equal(new object[] { ResultType.Error, "Could not find arrest report's agency ORI in the web service's configuration.", false }, new object[] { unsent.Type, unsent.Message, unsent.TransmitSuccessful });
+            using (var db = SqlServerDialect.OpenDbConnection(TestDatabase.ConnectionString))
+                Assert.StartsWith("Web service error: ", db.Select<ArrESubmitLog>(l => l.ARRESTNO == k).Single().ServerResponse);
             var unfetched = rms.GetArrestReport(new GetArrestReportRequest { AgencyORI = "XX" + k, DocumentId = "1", Import = ImportType.GalraLinChargingAffidavitPDF });
             Assert.Equal(ResultType.Error, unfetched.Type);
             Assert.Null(unfetched.ArrestReportPDF);

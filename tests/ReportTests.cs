@@ -25,6 +25,12 @@ namespace SolmeTor.Tests
 
                 var result = await driver.GetReportAsync(new GetReportRequest { ReportId = "../x", RecordId = "K42", ReportResultType = ReportResultType.PDF });
                 Assert.Equal(new object[] { ResultType.SystemException, "Could not get the specified report", null }, new object[] { result.Type, result.Message, result.Report });
+
+                // A report that failed to load is loaded again once its file is there.
+                var request = new GetReportRequest { ReportId = "late", RecordId = "K42", ReportResultType = ReportResultType.PDF };
+                Assert.Equal(ResultType.SystemException, (await driver.GetReportAsync(request)).Type);
+                File.WriteAllText(Path.Combine(root, "rpt", "late.rpt"), "");
+                Assert.Equal(ResultType.Ok, (await driver.GetReportAsync(request)).Type);
             }
             finally
             {

@@ -137,6 +137,7 @@ namespace SolmeTor.Tests
             Assert.Equal(new[] { true, false, false }, checks(k + "R"));
             Assert.Equal(new[] { true, true, true }, checks(k + "S"));
             Assert.Equal(new[] { false, false, false }, checks(k + "N"));
+            Assert.Equal(new[] { false, false, false }, checks(""));
         }
 
         [Fact]
