@@ -63,7 +63,7 @@ namespace SolmeTor.GalraLin.Drivers
             s.PersonEyeColorCode.Value = arrest.EYES;
             s.PersonSSNID.ID.Add(new @string { Value = arrest.SSN });
             s.JuvenileIndicator.Value = arrest.DOB.HasValue && GetIsJuvenile2(arrest.DOB.Value, arrestedAt, arrest.ReportDateTime ?? arrest.REPORTDATE ?? arrestedAt);
-            var ethnicity = GetCFGCoice(arrest.ETHNICITY);
+            var ethnicity = GetCFGChoice(arrest.ETHNICITY);
             s.PersonSocialDetails.PersonEthnicityCode.Value = ethnicity == null ? null : ethnicity.ShortDescr;
             if (person != null)
             {
@@ -138,7 +138,7 @@ namespace SolmeTor.GalraLin.Drivers
 
         private string ChoiceText(int? choiceID)
         {
-            var choice = GetCFGCoice(choiceID);
+            var choice = GetCFGChoice(choiceID);
             return choice == null ? null : choice.LongDescr;
         }
 

@@ -80,7 +80,7 @@ namespace SolmeTor.GalraLin.Drivers
             }
         }
 
-        private CfgChoice GetCFGCoice(int? choiceID)
+        private CfgChoice GetCFGChoice(int? choiceID)
         {
             try
             {

@@ -139,16 +139,16 @@ namespace SolmeTor.UCR.DataSources
 		{
 			try
 			{
-				var crimes = MobileFormsServerLocation.Select<ChargeReportCharges>(
+				var charges = MobileFormsServerLocation.Select<ChargeReportCharges>(
 					@"SELECT UniqueKey, PermanentKey FROM ChargeReportCharges
                         WHERE ChargeReportUniqueFKey = {0}", chargeReportUniqueKey);
 
-				foreach (var charge in crimes)
+				foreach (var charge in charges)
 				{
 					charge.CrimeCode = GetChargeReportChargesCrimeCode(charge.PermanentKey);
 				}
 
-				return crimes;
+				return charges;
 			}
 			catch (Exception ex)
 			{

@@ -70,8 +70,8 @@ namespace SolmeTor.UCR.ServerCore.FL
         {
             // A report with two homicide-tagged charges appears once here, so it adds one to the
             // total and one to its race column. A report with no matching charge is dropped.
-            IEnumerable<ChargeReport> by = charges.Where(chargeReport => chargeReport.Charges.Any(charge => charge.CrimeCode.Tags.Any(@as => @as.Description == "Homicide")));
-            return new ArrestCategory() { CategoryTotal = new Arrest() { Description = "Homicide", TotalArrested = by.Count(), TotalWhiteRaceArrested = CountByRace("W", by), TotalBlackRaceArrested = CountByRace("B", by), TotalIndianRaceArrested = CountByRace("I", by), TotalOrientalRaceArrested = CountByRace("O", by) }};
+            IEnumerable<ChargeReport> homicideReports = charges.Where(chargeReport => chargeReport.Charges.Any(charge => charge.CrimeCode.Tags.Any(tag => tag.Description == "Homicide")));
+            return new ArrestCategory() { CategoryTotal = new Arrest() { Description = "Homicide", TotalArrested = homicideReports.Count(), TotalWhiteRaceArrested = CountByRace("W", homicideReports), TotalBlackRaceArrested = CountByRace("B", homicideReports), TotalIndianRaceArrested = CountByRace("I", homicideReports), TotalOrientalRaceArrested = CountByRace("O", homicideReports) }};
         }
         /// <summary>
         /// Returns the description only, with every count at zero, and is not called by Create.

@@ -111,7 +111,7 @@ namespace SolmeTor.UCR.ServerCore.FL
             return charges.Sum(x => x.Victims.Count);
         }
 
-        private static int TotalExceptionMaunslaughterClearances(IEnumerable<IncidentReport> incidents)
+        private static int TotalExceptionManslaughterClearances(IEnumerable<IncidentReport> incidents)
         {
             var charges = from incident in incidents
                           from charge in incident.Charges
@@ -147,7 +147,7 @@ namespace SolmeTor.UCR.ServerCore.FL
                 ClearancesAdultCount = TotalAdultManslaughterClearances(incidents),
                 ClearancesJuvenileCount = TotalJuvenileManslaughterClearances(incidents),
                 ClearancesArrestCount = TotalArrestManslaughterClearances(incidents),
-                ClearancesExceptionCount = TotalExceptionMaunslaughterClearances(incidents)
+                ClearancesExceptionCount = TotalExceptionManslaughterClearances(incidents)
             };
         }
           

@@ -154,7 +154,7 @@ namespace SolmeTor.RMS.DataSources
 		{
 			try
 			{
-				int supplementToInt;
+				int maxSupplementNumber;
 
 				var crashes = MobileFormsServerLocation.Select<TrafficCrashHeader>(tc => tc.CaseIdentifier == caseIdentifier);
 
@@ -163,7 +163,7 @@ namespace SolmeTor.RMS.DataSources
 				if (crashes.Count == 1)
 				{
 					// first supplement
-					supplementToInt = 0;
+					maxSupplementNumber = 0;
 				}
 				else
 				{
@@ -183,11 +183,11 @@ namespace SolmeTor.RMS.DataSources
 
 					// When no reports match the case, Max on an empty array throws and the call
 					// fails instead of returning false.
-					supplementToInt = convertedValues.Max();
+					maxSupplementNumber = convertedValues.Max();
 				}
 
 				// check if the proposed supplement is greater than the max supplement number so far for this report
-				if (supplementToInt != Convert.ToInt32(supplementNumber))
+				if (maxSupplementNumber != Convert.ToInt32(supplementNumber))
 				{
 					// this is an attempt to correct a previous supplement
 					return false;

@@ -144,24 +144,24 @@ namespace SolmeTor.RMS.DataSources
 
             // Mugshot full access is always false for report views.
             var mniRecord = GetMNIRecordByNumber(byUK.ECSOID, false);
-            var Report = mniRecord.ConvertToReport();
+            var report = mniRecord.ConvertToReport();
 
             var person = mniRecord.ConvertToMNIPersonFullInfo();
             // The report carries just the one person built from this master record.
-            Report.People = new List<Person> { person };
+            report.People = new List<Person> { person };
 
             // add the report.Vehicles
             if (mniRecord.Vehicles.Count > 0)
             {
                 // Vessels are not copied into the report; only vehicles are.
-                Report.Vehicles = new List<SolmeTor.Core.Models.Vehicle>();
+                report.Vehicles = new List<SolmeTor.Core.Models.Vehicle>();
                 foreach (var vehicle in mniRecord.Vehicles)
                 {
-                    Report.Vehicles.Add(vehicle.ConvertToVehicle());
+                    report.Vehicles.Add(vehicle.ConvertToVehicle());
                 }
             }
 
-            return Report;
+            return report;
         }
 
 
@@ -184,13 +184,13 @@ namespace SolmeTor.RMS.DataSources
                     conn.Open();
 
                     var result = new DataTable();
-                    using (var reader = new SqlDataAdapter(cmd))
+                    using (var adapter = new SqlDataAdapter(cmd))
                     {
                         // FillSchema runs before Fill so the table takes on the column types and
                         // keys the procedure declares rather than types inferred from the data
                         // alone.
-                        reader.FillSchema(result, SchemaType.Mapped);
-                        reader.Fill(result);
+                        adapter.FillSchema(result, SchemaType.Mapped);
+                        adapter.Fill(result);
                     }
 
                     // The link view title becomes the table name, so the caller can tell which

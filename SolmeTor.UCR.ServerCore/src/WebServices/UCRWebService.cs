@@ -116,13 +116,13 @@ namespace SolmeTor.UCR.ServerCore.WebServices
                     // Set submission creation and submission user names
                     string creationUserPersNo = result.Submission.CreationUserPerNo;
                     _EmpMastDataSource.Connect(_EmpMastLocation);
-                    EmpMastUser user = _EmpMastDataSource.GetUserByPerNo(creationUserPersNo);
-                    result.Submission.CreationUserName = user.FirstName + " " + user.LastName;
+                    EmpMastUser creationUser = _EmpMastDataSource.GetUserByPerNo(creationUserPersNo);
+                    result.Submission.CreationUserName = creationUser.FirstName + " " + creationUser.LastName;
                     if (result.Submission.SubmissionUserPerNo != null)
                     {
                         string submissionUserPersNo = result.Submission.SubmissionUserPerNo;
-                        EmpMastUser user_2 = _EmpMastDataSource.GetUserByPerNo(submissionUserPersNo);
-                        result.Submission.SubmissionUserName = user_2.FirstName + " " + user_2.LastName;
+                        EmpMastUser submissionUser = _EmpMastDataSource.GetUserByPerNo(submissionUserPersNo);
+                        result.Submission.SubmissionUserName = submissionUser.FirstName + " " + submissionUser.LastName;
                     }
                 }
                 catch (Exception ex)
