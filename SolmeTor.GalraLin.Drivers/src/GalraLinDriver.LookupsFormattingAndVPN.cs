@@ -213,10 +213,10 @@ namespace SolmeTor.GalraLin.Drivers
         private string StringsAggregate(params string[] args)
         {
             string val = "";
-            foreach (var i in args)
+            foreach (var part in args)
             {
-                if (i != null)
-                    val += i.Trim();
+                if (part != null)
+                    val += part.Trim();
                 val = val.Trim();
                 val += " ";
             }
@@ -247,7 +247,7 @@ namespace SolmeTor.GalraLin.Drivers
             {
                 return new []
                 {
-                    (string)null,
+                    null,
                     val.Substring(0,3),
                     val.Substring(3,4)
                 };

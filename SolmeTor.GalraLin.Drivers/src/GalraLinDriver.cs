@@ -83,9 +83,9 @@ namespace SolmeTor.GalraLin.Drivers
                 var affidavit = FillAffidavit(request.Arrest, request.AffidavitType, arrestingOfficer, officerAgency, officerAgencyORI,webservice);
                 
                 AuthHeader auth = new AuthHeader { AgencyORI = officerAgencyORI, Username = webservice.UserName, Password = webservice.Password };
-                BasicHttpSecurityMode httpcode = BasicHttpSecurityMode.Transport; // unlike singlesignon, https resided on seperate server for zenvotra
+                BasicHttpSecurityMode securityMode = BasicHttpSecurityMode.Transport; // unlike singlesignon, https resided on seperate server for zenvotra
 
-                IcjisWebServiceSoapClient service = new IcjisWebServiceSoapClient(new BasicHttpBinding(httpcode),
+                IcjisWebServiceSoapClient service = new IcjisWebServiceSoapClient(new BasicHttpBinding(securityMode),
                                                                                   new EndpointAddress(webservice.ConnectionString));
 
                 // receivedAt is set before serialization and sending, so it marks when the request
@@ -127,8 +127,7 @@ namespace SolmeTor.GalraLin.Drivers
                     {
                         // The raw response is put into the message so the RMS log and caller can
                         // see what the service actually sent.
-                        Exception ex = new Exception("There was an unexpected response from ZenvoTra: " + response_xml, e);
-                        throw ex;
+                        throw new Exception("There was an unexpected response from ZenvoTra: " + response_xml, e);
                     }
                 }
              
@@ -144,7 +143,7 @@ namespace SolmeTor.GalraLin.Drivers
                 // turns the whole result into an Error.
                 if (response.DocumentID != null && response.DocumentID.ID != null && response.DocumentID.ID.Any())
                 {
-                    postArrestReportResult.DocumentID = int.Parse(((@string)response.DocumentID.ID.First()).Value);
+                    postArrestReportResult.DocumentID = int.Parse(response.DocumentID.ID.First().Value);
                 }
             }
             catch (Exception e)
@@ -176,26 +175,26 @@ namespace SolmeTor.GalraLin.Drivers
                 if (postArrestReportResult.Type == Core.Foundation.Models.ResultType.Success && response != null)
                 {
                     StringBuilder sb_response = new StringBuilder();
-                    foreach (var er in response.Errors)
+                    foreach (var error in response.Errors)
                     {
-                        sb_response.AppendLine("Error: " + er);
+                        sb_response.AppendLine("Error: " + error);
                     }
 
-                    foreach (var er in response.Warnings)
+                    foreach (var warning in response.Warnings)
                     {
-                        sb_response.AppendLine("Warning: " + er);
+                        sb_response.AppendLine("Warning: " + warning);
                     }
 
-                    foreach (var er in response.Information)
+                    foreach (var info in response.Information)
                     {
-                        sb_response.AppendLine("Info: " + er);
+                        sb_response.AppendLine("Info: " + info);
                     }
 
                     serverResponse = sb_response.ToString();
 
                     if (response.DocumentID != null && response.DocumentID.ID != null && response.DocumentID.ID.Any())
                     {
-                        externalDocNum = int.Parse(((@string)response.DocumentID.ID.First()).Value);
+                        externalDocNum = int.Parse(response.DocumentID.ID.First().Value);
                     }
                     else
                     {
@@ -304,9 +303,9 @@ namespace SolmeTor.GalraLin.Drivers
                 // below and returned as an Error result.
                 GalraLinConfiguration webservice = this.GalraLinServiceLocation[key];
                 AuthHeader auth = new AuthHeader { AgencyORI = request.AgencyORI, Username = webservice.UserName, Password = webservice.Password };
-                BasicHttpSecurityMode httpcode = BasicHttpSecurityMode.Transport; // unlike singlesignon, https resided on seperate server for zenvotra
+                BasicHttpSecurityMode securityMode = BasicHttpSecurityMode.Transport; // unlike singlesignon, https resided on seperate server for zenvotra
 
-                IcjisWebServiceSoapClient service = new IcjisWebServiceSoapClient(new BasicHttpBinding(httpcode),
+                IcjisWebServiceSoapClient service = new IcjisWebServiceSoapClient(new BasicHttpBinding(securityMode),
                                                                                   new EndpointAddress(webservice.ConnectionString));
                 if (GalraLinVPNConfiguration.Enabled)
                 {
@@ -356,9 +355,9 @@ namespace SolmeTor.GalraLin.Drivers
                 string key = request.AgencyORI;
                 GalraLinConfiguration webservice = this.GalraLinServiceLocation[key];
                 AuthHeader auth = new AuthHeader { AgencyORI = request.AgencyORI, Username = webservice.UserName, Password = webservice.Password };
-                BasicHttpSecurityMode httpcode = BasicHttpSecurityMode.Transport; // unlike singlesignon, https resided on seperate server for zenvotra
+                BasicHttpSecurityMode securityMode = BasicHttpSecurityMode.Transport; // unlike singlesignon, https resided on seperate server for zenvotra
 
-                IcjisWebServiceSoapClient service = new IcjisWebServiceSoapClient(new BasicHttpBinding(httpcode),
+                IcjisWebServiceSoapClient service = new IcjisWebServiceSoapClient(new BasicHttpBinding(securityMode),
                                                                                   new EndpointAddress(webservice.ConnectionString));
                 if (GalraLinVPNConfiguration.Enabled)
                 {

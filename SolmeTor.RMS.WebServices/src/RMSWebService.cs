@@ -98,7 +98,7 @@ namespace SolmeTor.RMS.WebServices
             // changes the caller's dictionary.
             if (additionalParams != null)
             {
-                string tempRecordId = additionalParams.Where(a => a.Key == "Unique Identifier").Select(b => b.Value).FirstOrDefault();
+                string tempRecordId = additionalParams.Where(pair => pair.Key == "Unique Identifier").Select(pair => pair.Value).FirstOrDefault();
                 if (!string.IsNullOrWhiteSpace(tempRecordId))
                 {
                     recordId = tempRecordId;
@@ -433,7 +433,7 @@ namespace SolmeTor.RMS.WebServices
                 agencyResult = GetCfgAgencyGroupsConfig(new GetCfgAgencyGroupsConfigRequest() { VersionNumber = "" });
                 // Agency groups are matched by Id against the officer's AgencyGroup. A null group
                 // on the officer finds no match and is reported as an input error.
-                agency = agencyResult.CfgAgencyGroupsConfig.Config.FirstOrDefault((agency2) => agency2.Id == officer.AgencyGroup);
+                agency = agencyResult.CfgAgencyGroupsConfig.Config.FirstOrDefault(agencyGroup => agencyGroup.Id == officer.AgencyGroup);
 
                 if (agency == null)
                 {
