@@ -239,7 +239,7 @@ namespace SolmeTor.Report.Drivers
         {
             // Loading happens on a pool thread, and any exception surfaces when the task is
             // awaited.
-            var returnTask = Task.Run(() =>
+            return Task.Run(() =>
                                             {
                                                 var report = new ReportDocument();
                                                 var reportPath = GetReportPath(reportId);
@@ -266,7 +266,6 @@ namespace SolmeTor.Report.Drivers
                                                 }
                                                 return report;
                                             });
-            return returnTask;
         }
 
         private string GetReportPath(string reportId)

@@ -127,8 +127,7 @@ namespace SolmeTor.UCR.DataSources
 		{
 			// Validation runs on this instance, so Connect must have run first.
 			var chargeRuleFailure = new ChargeRuleFailure {SubmissionKey = submissionKey, ReportKey = chargeReportUniquekey};
-			var incidentRuleFailures = this.ValidateChargeRuleFailures(chargeRuleFailure);
-			return incidentRuleFailures;
+			return this.ValidateChargeRuleFailures(chargeRuleFailure);
 		}
 
 		/// <summary>
@@ -181,8 +180,7 @@ namespace SolmeTor.UCR.DataSources
 
 		private DataSourceException BuildDataSourceException(Exception e)
 		{
-			var message = string.Format("DataSource Exception");
-			return new DataSourceException(message, DataSourceExceptionType.Unknown, null, e);
+			return new DataSourceException("DataSource Exception", DataSourceExceptionType.Unknown, null, e);
 		}
 	}
 }

@@ -101,8 +101,7 @@ namespace SolmeTor.UCR.DataSources
 		{
 			// Validation runs on this instance, so Connect must have run first.
 			var incidentRuleFailure = new IncidentRuleFailure { SubmissionKey = submissionKey, ReportKey = incidentReportUniquekey };
-			var incidentRuleFailures = this.ValidateIncidentRuleFailures(incidentRuleFailure);
-			return incidentRuleFailures;
+			return this.ValidateIncidentRuleFailures(incidentRuleFailure);
 		}
 
 		/// <summary>
@@ -152,8 +151,7 @@ namespace SolmeTor.UCR.DataSources
 
 		private DataSourceException BuildDataSourceException(Exception e)
 		{
-			var message = string.Format("DataSource Exception");
-			return new DataSourceException(message, DataSourceExceptionType.Unknown, null, e);
+			return new DataSourceException("DataSource Exception", DataSourceExceptionType.Unknown, null, e);
 		}
 	}
 }

@@ -105,9 +105,7 @@ namespace SolmeTor.UCR.DataSources
             try
             {
                 // execute the expression
-                var result = Connection.Select<IncidentRuleFailure>(e);
-
-                return result;
+                return Connection.Select<IncidentRuleFailure>(e);
 
             } 
             catch (Exception ex)
@@ -145,9 +143,7 @@ namespace SolmeTor.UCR.DataSources
             try
             {
                 // execute the expression
-                var result = Connection.Select<ChargeRuleFailure>(e);
-
-                return result;
+                return Connection.Select<ChargeRuleFailure>(e);
 
             }
             catch (Exception ex)

@@ -52,8 +52,7 @@ namespace SolmeTor.UCR.DataSources
 
 		private DataSourceException BuildDataSourceException(Exception e)
 		{
-			var message = string.Format("DataSource Exception");
-			return new DataSourceException(message, DataSourceExceptionType.Unknown, null, e);
+			return new DataSourceException("DataSource Exception", DataSourceExceptionType.Unknown, null, e);
 		}
 	}
 }

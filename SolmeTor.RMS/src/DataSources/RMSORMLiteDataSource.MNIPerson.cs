@@ -200,7 +200,7 @@ namespace SolmeTor.RMS.DataSources
                     // Output parameters are read only after the adapter has consumed every result
                     // set, which Fill has done by this point; reading them earlier would give no
                     // values.
-                    var resp = new MNICfgLinkViewProduct()
+                    return new MNICfgLinkViewProduct()
                     {
                         CfgLinkViewId = cfgLinkView.Id,
                         Data = result,
@@ -209,8 +209,6 @@ namespace SolmeTor.RMS.DataSources
                         RecordCount = (int)cmd.Parameters["@RecordCount"].Value,
                         UserHasAccess = (bool)cmd.Parameters["@UserHasAccess"].Value,
                     };
-
-                    return resp;
                 }
             }
         }
