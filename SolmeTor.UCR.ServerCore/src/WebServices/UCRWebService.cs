@@ -199,11 +199,8 @@ namespace SolmeTor.UCR.ServerCore.WebServices
                 List<ChargeRuleFailure> chargeEditRuleResults =
                     _UCRORMLiteDataSource.GetChargeRuleFailures(request.EditRuleFailureQueryParameters, request.MaxRecordLimit);
 
-                if (incidentEditRuleResults == null || chargeEditRuleResults == null)
-                {
-                    incidentEditRuleResults = incidentEditRuleResults ?? new List<IncidentRuleFailure>();
-                    chargeEditRuleResults = chargeEditRuleResults ?? new List<ChargeRuleFailure>();
-                }
+                incidentEditRuleResults = incidentEditRuleResults ?? new List<IncidentRuleFailure>();
+                chargeEditRuleResults = chargeEditRuleResults ?? new List<ChargeRuleFailure>();
 
                 RuleFailureCollection results = new RuleFailureCollection
                 {
