@@ -103,16 +103,20 @@ namespace SolmeTor.Tests
         {
             var k = TestDatabase.NewKey();
             TestDatabase.Exec("insert into empmast(uniquekey, perno, fname, lname) values (@a, @a, 'Ann', 'Lee'), (@b, @b, 'Bo', 'Ray')", new { a = k + "A", b = k + "B" });
-            var key = Ucr.CreateSubmission(January(k, k + "A")).NewSubmissionUniqueKey;
+            // One service for every call: each connects its data sources again after the last one disconnected them.
+            var ucr = Ucr;
+            var key = ucr.CreateSubmission(January(k, k + "A")).NewSubmissionUniqueKey;
 
-            Assert.Equal(ResultType.Success, Ucr.CompleteSubmission(new CompleteSubmissionRequest { SubmissionUniqueKey = key, SubmissionUserPerNo = k + "B" }).Type);
-            var submission = Ucr.GetSubmissionDetail(new GetSubmissionDetailRequest { SubmissionUniqueKey = key }).Submission;
+            Assert.Equal(ResultType.Success, ucr.CompleteSubmission(new CompleteSubmissionRequest { SubmissionUniqueKey = key, SubmissionUserPerNo = k + "B" }).Type);
+            var submission = ucr.GetSubmissionDetail(new GetSubmissionDetailRequest { SubmissionUniqueKey = key }).Submission;
             Assert.Equal(new[] { "Ann Lee", "Bo Ray" }, new[] { submission.CreationUserName, submission.SubmissionUserName });
             Assert.NotNull(submission.SubmissionDateTime);
             Assert.False(submission.EditRuleFailures);
 
-            Assert.Equal(ResultType.Success, Ucr.DeleteSubmission(new DeleteSubmissionRequest { SubmissionUniqueKey = key }).Type);
+            Assert.Equal(ResultType.Success, ucr.DeleteSubmission(new DeleteSubmissionRequest { SubmissionUniqueKey = key }).Type);
             Assert.Empty(HeadersOfCounty(k));
+            var again = ucr.CreateSubmission(January(k, k + "A"));
+            Assert.True(again.Type == ResultType.Success, again.FullError);
         }
 
         [Fact]

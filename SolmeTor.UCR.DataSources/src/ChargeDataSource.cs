@@ -38,6 +38,7 @@ namespace SolmeTor.UCR.DataSources
 			if (_location != null)
 			{
 				DisconnectORMLiteConnection(_mobileformsserverLocation);
+				_mobileformsserverLocation = null;
 			}
 		}
 

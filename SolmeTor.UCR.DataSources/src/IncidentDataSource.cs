@@ -38,6 +38,7 @@ namespace SolmeTor.UCR.DataSources
 			if (_location != null)
 			{
 				DisconnectORMLiteConnection(_mobileformsserverLocation);
+				_mobileformsserverLocation = null;
 			}
 		}
 
@@ -138,7 +139,7 @@ namespace SolmeTor.UCR.DataSources
 
 		public bool VerifyCrimeDataGroup(string permanentKey, string dataGroup)
 		{
-			return MobileFormsServerLocation.Scalar<bool>("EXEC fnsc_VerifyCrimeDataGroup @PermanentKey @DataGroup", permanentKey, dataGroup);
+			return MobileFormsServerLocation.Scalar<bool>("Declare @return bit EXEC @return = fnsc_VerifyCrimeDataGroup @PermanentKey = {0}, @DataGroup = {1} SELECT 'Return Value' = @return", permanentKey, dataGroup);
 		}
 
 		/// <summary>

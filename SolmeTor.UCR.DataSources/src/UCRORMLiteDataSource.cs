@@ -67,6 +67,7 @@ namespace SolmeTor.UCR.DataSources
             if (_connection != null)
             {
                 DisconnectORMLiteConnection(_connection);
+                _connection = null;
             }
         }
 
